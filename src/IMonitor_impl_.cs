@@ -41,7 +41,7 @@ namespace valsafen.spooler
         private static void InitJNI(global::net.sf.jni4net.jni.JNIEnv @__env, global::java.lang.Class @__class)
         {
             staticClass = @__class;
-            j4n_initializeSpoolerVariables0 = @__env.GetMethodID(staticClass, "initializeSpoolerVariables", "(Lsos/spooler/Log;Lsos/spooler/Spooler;Lsos/spooler/Job;Lsos/spooler/Task;)V");
+            j4n_initializeSpoolerVariables0 = @__env.GetMethodID(staticClass, "initializeSpoolerVariables", "(Lvalsafen/spooler/Log;Lvalsafen/spooler/Spooler;Lvalsafen/spooler/Job;Lvalsafen/spooler/Task;)V");
             j4n_spooler_task_before1 = @__env.GetMethodID(staticClass, "spooler_task_before", "()Z");
             j4n_spooler_task_after2 = @__env.GetMethodID(staticClass, "spooler_task_after", "()V");
             j4n_spooler_process_before3 = @__env.GetMethodID(staticClass, "spooler_process_before", "()Z");
@@ -114,7 +114,7 @@ return @__env.CallBooleanMethod(this, @j4n_spooler_process_after4, new Value[] {
  Type @__type = typeof(__IMonitor_impl);
  return new System.Collections.Generic.List<JNINativeMethod>
  {
- global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "initializeSpoolerVariables", "initializeSpoolerVariables0", "(Lsos/spooler/Log;Lsos/spooler/Spooler;Lsos/spooler/Job;Lsos/spooler/Task;)V"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_task_before", "spooler_task_before1", "()Z"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_task_after", "spooler_task_after2", "()V"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_process_before", "spooler_process_before3", "()Z"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_process_after", "spooler_process_after4", "(Z)Z")
+ global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "initializeSpoolerVariables", "initializeSpoolerVariables0", "(Lvalsafen/spooler/Log;Lvalsafen/spooler/Spooler;Lvalsafen/spooler/Job;Lvalsafen/spooler/Task;)V"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_task_before", "spooler_task_before1", "()Z"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_task_after", "spooler_task_after2", "()V"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_process_before", "spooler_process_before3", "()Z"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_process_after", "spooler_process_after4", "(Z)Z")
  };
  }
 

@@ -42,7 +42,7 @@ namespace valsafen.spooler{
 		/// must have run first, because it needs staticClass and j4n__ctorJob27, which are null
 		/// until then.
 		/// </summary>
-		[JavaMethod("(Lsos/spooler/Invoker;)V")]
+		[JavaMethod("(Lvalsafen/spooler/Invoker;)V")]
 		public Job(global::valsafen.spooler.Invoker par0):base(null){
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 			// Frame capacity follows one pattern across the class: 10 for no parameters, plus 2
@@ -79,17 +79,17 @@ namespace valsafen.spooler{
 			// The numeric suffix on each field only tells overloads apart; the Java name is the
 			// string passed here. For example, j4n_start3 takes a Variable_set and j4n_start4
 			// takes nothing.
-			j4n_toBean0 = @__env.GetMethodID(staticClass, "toBean", "()Lsos/spooler/Bean;");
+			j4n_toBean0 = @__env.GetMethodID(staticClass, "toBean", "()Lvalsafen/spooler/Bean;");
 			j4n_name1 = @__env.GetMethodID(staticClass, "name", "()Ljava/lang/String;");
 			j4n_remove2 = @__env.GetMethodID(staticClass, "remove", "()V");
-			j4n_start3 = @__env.GetMethodID(staticClass, "start", "(Lsos/spooler/Variable_set;)Lsos/spooler/Task;");
-			j4n_start4 = @__env.GetMethodID(staticClass, "start", "()Lsos/spooler/Task;");
+			j4n_start3 = @__env.GetMethodID(staticClass, "start", "(Lvalsafen/spooler/Variable_set;)Lvalsafen/spooler/Task;");
+			j4n_start4 = @__env.GetMethodID(staticClass, "start", "()Lvalsafen/spooler/Task;");
 			j4n_wake5 = @__env.GetMethodID(staticClass, "wake", "()V");
 			j4n_include_path6 = @__env.GetMethodID(staticClass, "include_path", "()Ljava/lang/String;");
 			j4n_set_state_text7 = @__env.GetMethodID(staticClass, "set_state_text", "(Ljava/lang/String;)V");
 			j4n_title8 = @__env.GetMethodID(staticClass, "title", "()Ljava/lang/String;");
-			j4n_order_queue9 = @__env.GetMethodID(staticClass, "order_queue", "()Lsos/spooler/Order_queue;");
-			j4n_process_class10 = @__env.GetMethodID(staticClass, "process_class", "()Lsos/spooler/Process_class;");
+			j4n_order_queue9 = @__env.GetMethodID(staticClass, "order_queue", "()Lvalsafen/spooler/Order_queue;");
+			j4n_process_class10 = @__env.GetMethodID(staticClass, "process_class", "()Lvalsafen/spooler/Process_class;");
 			j4n_folder_path11 = @__env.GetMethodID(staticClass, "folder_path", "()Ljava/lang/String;");
 			j4n_setback_max12 = @__env.GetMethodID(staticClass, "setback_max", "()I");
 			j4n_script_code13 = @__env.GetMethodID(staticClass, "script_code", "()Ljava/lang/String;");
@@ -112,7 +112,7 @@ namespace valsafen.spooler{
 			j4n_configuration_directory26 = @__env.GetMethodID(staticClass, "configuration_directory", "()Ljava/lang/String;");
 			// The constructor is looked up by the JNI name "<init>", with a void return in its
 			// descriptor.
-			j4n__ctorJob27 = @__env.GetMethodID(staticClass, "<init>", "(Lsos/spooler/Invoker;)V");
+			j4n__ctorJob27 = @__env.GetMethodID(staticClass, "<init>", "(Lvalsafen/spooler/Invoker;)V");
 		}
 		
 		/// <summary>
@@ -120,7 +120,7 @@ namespace valsafen.spooler{
 		/// this proxy, opens a local frame, calls by the cached method ID, and converts the result
 		/// before the frame closes.
 		/// </summary>
-		[JavaMethod("()Lsos/spooler/Bean;")]
+		[JavaMethod("()Lvalsafen/spooler/Bean;")]
 		public virtual global::valsafen.spooler.Bean toBean(){
 			unchecked{
 				global::net.sf.jni4net.jni.JNIEnv @__env = base.Env;
@@ -159,7 +159,7 @@ namespace valsafen.spooler{
 		/// Starts a task with a Variable_set as its parameters. The parameterless overload below
 		/// uses the separate ID j4n_start4.
 		/// </summary>
-		[JavaMethod("(Lsos/spooler/Variable_set;)Lsos/spooler/Task;")]
+		[JavaMethod("(Lvalsafen/spooler/Variable_set;)Lvalsafen/spooler/Task;")]
 		public virtual global::valsafen.spooler.Task start(global::valsafen.spooler.Variable_set par0){
 			unchecked{
 				global::net.sf.jni4net.jni.JNIEnv @__env = base.Env;
@@ -171,7 +171,7 @@ namespace valsafen.spooler{
 			}
 		}
 		
-		[JavaMethod("()Lsos/spooler/Task;")]
+		[JavaMethod("()Lvalsafen/spooler/Task;")]
 		public virtual global::valsafen.spooler.Task start(){
 			unchecked{
 				global::net.sf.jni4net.jni.JNIEnv @__env = base.Env;
@@ -223,7 +223,7 @@ namespace valsafen.spooler{
 			}
 		}
 		
-		[JavaMethod("()Lsos/spooler/Order_queue;")]
+		[JavaMethod("()Lvalsafen/spooler/Order_queue;")]
 		public virtual global::valsafen.spooler.Order_queue order_queue(){
 			unchecked{
 				global::net.sf.jni4net.jni.JNIEnv @__env = base.Env;
@@ -233,7 +233,7 @@ namespace valsafen.spooler{
 			}
 		}
 		
-		[JavaMethod("()Lsos/spooler/Process_class;")]
+		[JavaMethod("()Lvalsafen/spooler/Process_class;")]
 		public virtual global::valsafen.spooler.Process_class process_class(){
 			unchecked{
 				global::net.sf.jni4net.jni.JNIEnv @__env = base.Env;

@@ -92,20 +92,20 @@ namespace valsafen.spooler {
         /// </summary>
         private static void InitJNI(net.sf.jni4net.jni.JNIEnv @__env, java.lang.Class @__class) {
             staticClass = @__class;
-            j4n_getDelegate0 = @__env.GetMethodID(staticClass, "getDelegate", "()Lsos/spooler/HasBean;");
+            j4n_getDelegate0 = @__env.GetMethodID(staticClass, "getDelegate", "()Lvalsafen/spooler/HasBean;");
             j4n_remove1 = @__env.GetMethodID(staticClass, "remove", "()V");
             j4n_getName2 = @__env.GetMethodID(staticClass, "getName", "()Ljava/lang/String;");
             // The two start overloads differ only by signature: one takes a Variable_setBean and
             // one takes no argument, so the descriptor string alone picks which Java method is
             // bound.
-            j4n_start3 = @__env.GetMethodID(staticClass, "start", "(Lsos/spooler/Variable_setBean;)Lsos/spooler/TaskBean;");
-            j4n_start4 = @__env.GetMethodID(staticClass, "start", "()Lsos/spooler/TaskBean;");
+            j4n_start3 = @__env.GetMethodID(staticClass, "start", "(Lvalsafen/spooler/Variable_setBean;)Lvalsafen/spooler/TaskBean;");
+            j4n_start4 = @__env.GetMethodID(staticClass, "start", "()Lvalsafen/spooler/TaskBean;");
             j4n_getTitle5 = @__env.GetMethodID(staticClass, "getTitle", "()Ljava/lang/String;");
             j4n_wake6 = @__env.GetMethodID(staticClass, "wake", "()V");
             j4n_setState_text7 = @__env.GetMethodID(staticClass, "setState_text", "(Ljava/lang/String;)V");
             j4n_getInclude_path8 = @__env.GetMethodID(staticClass, "getInclude_path", "()Ljava/lang/String;");
-            j4n_getOrder_queue9 = @__env.GetMethodID(staticClass, "getOrder_queue", "()Lsos/spooler/Order_queueBean;");
-            j4n_getProcess_class10 = @__env.GetMethodID(staticClass, "getProcess_class", "()Lsos/spooler/Process_classBean;");
+            j4n_getOrder_queue9 = @__env.GetMethodID(staticClass, "getOrder_queue", "()Lvalsafen/spooler/Order_queueBean;");
+            j4n_getProcess_class10 = @__env.GetMethodID(staticClass, "getProcess_class", "()Lvalsafen/spooler/Process_classBean;");
             j4n_getFolder_path11 = @__env.GetMethodID(staticClass, "getFolder_path", "()Ljava/lang/String;");
             j4n_getSetback_max12 = @__env.GetMethodID(staticClass, "getSetback_max", "()I");
             j4n_getScript_code13 = @__env.GetMethodID(staticClass, "getScript_code", "()Ljava/lang/String;");
@@ -129,7 +129,7 @@ namespace valsafen.spooler {
             j4n_getMax_order_setbacks25 = @__env.GetMethodID(staticClass, "getMax_order_setbacks", "()I");
             j4n_getConfiguration_directory26 = @__env.GetMethodID(staticClass, "getConfiguration_directory", "()Ljava/lang/String;");
         }
-        [net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/HasBean;")]
+        [net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/HasBean;")]
         public virtual valsafen.spooler.HasBean getDelegate() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             // Local references created during the call are released when the frame is disposed;
@@ -157,7 +157,7 @@ namespace valsafen.spooler {
                 return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getName2))));
             }
         }
-        [net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Variable_setBean;)Lsos/spooler/TaskBean;")]
+        [net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Variable_setBean;)Lvalsafen/spooler/TaskBean;")]
         public virtual valsafen.spooler.TaskBean start(valsafen.spooler.Variable_setBean par0) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             // The local frame capacity rises by 2 for each reference argument: 10 with no object
@@ -169,7 +169,7 @@ namespace valsafen.spooler {
                 return net.sf.jni4net.utils.Convertor.StrongJ2Cp<valsafen.spooler.TaskBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_start3, JniValueConverter.ParStrongCp2J(par0)));
             }
         }
-        [net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/TaskBean;")]
+        [net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/TaskBean;")]
         public virtual valsafen.spooler.TaskBean start() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -204,14 +204,14 @@ namespace valsafen.spooler {
                 return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getInclude_path8))));
             }
         }
-        [net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Order_queueBean;")]
+        [net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Order_queueBean;")]
         public virtual valsafen.spooler.Order_queueBean getOrder_queue() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
                 return net.sf.jni4net.utils.Convertor.StrongJ2Cp<valsafen.spooler.Order_queueBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_getOrder_queue9));
             }
         }
-        [net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Process_classBean;")]
+        [net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Process_classBean;")]
         public virtual valsafen.spooler.Process_classBean getProcess_class() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {

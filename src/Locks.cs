@@ -16,7 +16,7 @@ namespace valsafen.spooler
 		/// The descriptor must match the Java constructor signature cached in InitJNI, or the ctor
 		/// method ID will not resolve.
 		/// </summary>
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Invoker;)V")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
 		public Locks(global::valsafen.spooler.Invoker par0)
 			: base(((global::net.sf.jni4net.jni.JNIEnv)(null))) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
@@ -44,23 +44,23 @@ namespace valsafen.spooler
 		private static void InitJNI(global::net.sf.jni4net.jni.JNIEnv @__env, global::java.lang.Class @__class) {
 			global::valsafen.spooler.Locks.staticClass = @__class;
 			global::valsafen.spooler.Locks.j4n_toBean0 = @__env.GetMethodID(global::valsafen.spooler.Locks.staticClass, "toBean"
-				, "()Lsos/spooler/Bean;");
-			global::valsafen.spooler.Locks.j4n_lock1 = @__env.GetMethodID(global::valsafen.spooler.Locks.staticClass, "lock", "(Ljava/lang/String;)Lsos/spooler/Lock;");
+				, "()Lvalsafen/spooler/Bean;");
+			global::valsafen.spooler.Locks.j4n_lock1 = @__env.GetMethodID(global::valsafen.spooler.Locks.staticClass, "lock", "(Ljava/lang/String;)Lvalsafen/spooler/Lock;");
 			global::valsafen.spooler.Locks.j4n_lock_or_null2 = @__env.GetMethodID(global::valsafen.spooler.Locks.staticClass, "lock_or_null"
-				, "(Ljava/lang/String;)Lsos/spooler/Lock;");
+				, "(Ljava/lang/String;)Lvalsafen/spooler/Lock;");
 			global::valsafen.spooler.Locks.j4n_create_lock3 = @__env.GetMethodID(global::valsafen.spooler.Locks.staticClass, "create_lock"
-				, "()Lsos/spooler/Lock;");
+				, "()Lvalsafen/spooler/Lock;");
 			global::valsafen.spooler.Locks.j4n_add_lock4 = @__env.GetMethodID(global::valsafen.spooler.Locks.staticClass, "add_lock"
-				, "(Lsos/spooler/Lock;)V");
+				, "(Lvalsafen/spooler/Lock;)V");
 			global::valsafen.spooler.Locks.j4n__ctorLocks5 = @__env.GetMethodID(global::valsafen.spooler.Locks.staticClass, "<init>"
-				, "(Lsos/spooler/Invoker;)V");
+				, "(Lvalsafen/spooler/Invoker;)V");
 		}
 		
 		/// <summary>
 		/// Returns the serializable bean form of this collection; LocksBean.getDelegate goes the
 		/// other way.
 		/// </summary>
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Bean;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Bean;")]
 		public virtual global::valsafen.spooler.Bean toBean() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			// The frame frees the JNI local references made during the call; 10 is its capacity
@@ -77,7 +77,7 @@ namespace valsafen.spooler
 		/// Same signature as lock_or_null; the difference in behaviour for an unknown name lies
 		/// only on the Java side.
 		/// </summary>
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lsos/spooler/Lock;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lvalsafen/spooler/Lock;")]
 		public virtual global::valsafen.spooler.Lock @lock(string par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (global::net.sf.jni4net.jni.LocalFrame @__local_frame = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -86,7 +86,7 @@ namespace valsafen.spooler
 			}
 		}
 		
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lsos/spooler/Lock;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lvalsafen/spooler/Lock;")]
 		public virtual global::valsafen.spooler.Lock lock_or_null(string par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (global::net.sf.jni4net.jni.LocalFrame @__local_frame = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -98,7 +98,7 @@ namespace valsafen.spooler
 		/// <summary>
 		/// Returns a new Lock from the Java side; add_lock is a separate call.
 		/// </summary>
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Lock;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Lock;")]
 		public virtual global::valsafen.spooler.Lock create_lock() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (global::net.sf.jni4net.jni.LocalFrame @__local_frame = new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -107,7 +107,7 @@ namespace valsafen.spooler
 			}
 		}
 		
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Lock;)V")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Lock;)V")]
 		public virtual void add_lock(global::valsafen.spooler.Lock par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (global::net.sf.jni4net.jni.LocalFrame @__local_frame = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {

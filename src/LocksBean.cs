@@ -27,21 +27,21 @@ namespace valsafen.spooler
 		private static void InitJNI(global::net.sf.jni4net.jni.JNIEnv @__env, global::java.lang.Class @__class) {
 			global::valsafen.spooler.LocksBean.staticClass = @__class;
 			global::valsafen.spooler.LocksBean.j4n_getDelegate0 = @__env.GetMethodID(global::valsafen.spooler.LocksBean.staticClass, "getDelegate"
-				, "()Lsos/spooler/HasBean;");
+				, "()Lvalsafen/spooler/HasBean;");
 			global::valsafen.spooler.LocksBean.j4n_lock1 = @__env.GetMethodID(global::valsafen.spooler.LocksBean.staticClass, "lock"
-				, "(Ljava/lang/String;)Lsos/spooler/LockBean;");
+				, "(Ljava/lang/String;)Lvalsafen/spooler/LockBean;");
 			global::valsafen.spooler.LocksBean.j4n_lock_or_null2 = @__env.GetMethodID(global::valsafen.spooler.LocksBean.staticClass
-				, "lock_or_null", "(Ljava/lang/String;)Lsos/spooler/LockBean;");
+				, "lock_or_null", "(Ljava/lang/String;)Lvalsafen/spooler/LockBean;");
 			global::valsafen.spooler.LocksBean.j4n_create_lock3 = @__env.GetMethodID(global::valsafen.spooler.LocksBean.staticClass
-				, "create_lock", "()Lsos/spooler/LockBean;");
+				, "create_lock", "()Lvalsafen/spooler/LockBean;");
 			global::valsafen.spooler.LocksBean.j4n_add_lock4 = @__env.GetMethodID(global::valsafen.spooler.LocksBean.staticClass
-				, "add_lock", "(Lsos/spooler/LockBean;)V");
+				, "add_lock", "(Lvalsafen/spooler/LockBean;)V");
 		}
 		
 		/// <summary>
 		/// Returns the scripting object behind this bean, reversing Locks.toBean.
 		/// </summary>
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/HasBean;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/HasBean;")]
 		public virtual global::valsafen.spooler.HasBean getDelegate() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (global::net.sf.jni4net.jni.LocalFrame @__local_frame = new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -52,7 +52,7 @@ namespace valsafen.spooler
 			}
 		}
 		
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lsos/spooler/LockBean;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lvalsafen/spooler/LockBean;")]
 		public virtual global::valsafen.spooler.LockBean @lock(string par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (global::net.sf.jni4net.jni.LocalFrame @__local_frame = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -61,7 +61,7 @@ namespace valsafen.spooler
 			}
 		}
 		
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lsos/spooler/LockBean;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lvalsafen/spooler/LockBean;")]
 		public virtual global::valsafen.spooler.LockBean lock_or_null(string par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (global::net.sf.jni4net.jni.LocalFrame @__local_frame = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -70,7 +70,7 @@ namespace valsafen.spooler
 			}
 		}
 		
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/LockBean;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/LockBean;")]
 		public virtual global::valsafen.spooler.LockBean create_lock() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (global::net.sf.jni4net.jni.LocalFrame @__local_frame = new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -79,7 +79,7 @@ namespace valsafen.spooler
 			}
 		}
 		
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/LockBean;)V")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/LockBean;)V")]
 		public virtual void add_lock(global::valsafen.spooler.LockBean par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (global::net.sf.jni4net.jni.LocalFrame @__local_frame = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {

@@ -88,7 +88,7 @@ namespace valsafen.spooler {
         /// Creates the Java object and binds it to this proxy; the base is given a null env because
         /// the thread's env is taken inside the body.
         /// </summary>
-        [JavaMethodAttribute("(Lsos/spooler/Invoker;)V")]
+        [JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
         public Mail(Invoker par0) : 
                 base(((net.sf.jni4net.jni.JNIEnv)(null))) {
             // Uses the env of the calling thread, since a JNIEnv must not be shared between
@@ -128,7 +128,7 @@ namespace valsafen.spooler {
             // Each signature string has to match the Java declaration exactly; for example,
             // "(Ljava/lang/String;Ljava/lang/String;)V" picks the two-String add_file over its
             // other overloads.
-            j4n_toBean0 = @__env.GetMethodID(staticClass, "toBean", "()Lsos/spooler/Bean;");
+            j4n_toBean0 = @__env.GetMethodID(staticClass, "toBean", "()Lvalsafen/spooler/Bean;");
             j4n_from1 = @__env.GetMethodID(staticClass, "from", "()Ljava/lang/String;");
             j4n_to2 = @__env.GetMethodID(staticClass, "to", "()Ljava/lang/String;");
             j4n_set_xslt_stylesheet_path3 = @__env.GetMethodID(staticClass, "set_xslt_stylesheet_path", "(Ljava/lang/String;)V");
@@ -158,13 +158,13 @@ namespace valsafen.spooler {
             j4n_dequeue_log26 = @__env.GetMethodID(staticClass, "dequeue_log", "()Ljava/lang/String;");
             // "<init>" is the JNI name for a constructor; this id is the one the public
             // constructor passes to NewObject.
-            j4n__ctorMail27 = @__env.GetMethodID(staticClass, "<init>", "(Lsos/spooler/Invoker;)V");
+            j4n__ctorMail27 = @__env.GetMethodID(staticClass, "<init>", "(Lvalsafen/spooler/Invoker;)V");
         }
         
         /// <summary>
         /// Returns a Bean view of the same Java mail, converted back into a .NET proxy.
         /// </summary>
-        [JavaMethodAttribute("()Lsos/spooler/Bean;")]
+        [JavaMethodAttribute("()Lvalsafen/spooler/Bean;")]
         public virtual Bean toBean() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             // Getters with no arguments ask for 10 local references; setters ask for 12, plus 2

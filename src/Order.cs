@@ -96,7 +96,7 @@ namespace valsafen.spooler {
         /// Creates a new Java object of the bridged class and binds it to this proxy. The base is
         /// given null because no Java object exists yet; NewObject supplies it.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"(Lsos/spooler/Invoker;)V")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"(Lvalsafen/spooler/Invoker;)V")]
         public Order(global::valsafen.spooler.Invoker par0) : 
                 base(null) {
             // The constructor has no Env of its own yet, so it takes the JNI environment attached
@@ -107,7 +107,7 @@ namespace valsafen.spooler {
             // disposed.
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                 // The argument array must follow the order and types of the
-                // "(Lsos/spooler/Invoker;)V" signature, or the JVM receives mismatched values.
+                // "(Lvalsafen/spooler/Invoker;)V" signature, or the JVM receives mismatched values.
                 @__env.NewObject(global::valsafen.spooler.Order.staticClass, global::valsafen.spooler.Order.j4n__ctorOrder41, this, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
                                     global::net.sf.jni4net.utils.Convertor.ParFullC2J<global::valsafen.spooler.Invoker>(@__env, par0)})));
             }
@@ -138,26 +138,26 @@ namespace valsafen.spooler {
         /// </summary>
         private static void InitJNI(global::net.sf.jni4net.jni.JNIEnv @__env, java.lang.Class @__class) {
             global::valsafen.spooler.Order.staticClass = @__class;
-            global::valsafen.spooler.Order.j4n_toBean0 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "toBean", "()Lsos/spooler/Bean;");
+            global::valsafen.spooler.Order.j4n_toBean0 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "toBean", "()Lvalsafen/spooler/Bean;");
             global::valsafen.spooler.Order.j4n_priority1 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "priority", "()I");
-            global::valsafen.spooler.Order.j4n_log2 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "log", "()Lsos/spooler/Log;");
+            global::valsafen.spooler.Order.j4n_log2 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "log", "()Lvalsafen/spooler/Log;");
             global::valsafen.spooler.Order.j4n_suspended3 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "suspended", "()Z");
             global::valsafen.spooler.Order.j4n_state4 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "state", "()Ljava/lang/String;");
             global::valsafen.spooler.Order.j4n_id5 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "id", "()Ljava/lang/String;");
-            global::valsafen.spooler.Order.j4n_params6 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "params", "()Lsos/spooler/Variable_set;");
+            global::valsafen.spooler.Order.j4n_params6 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "params", "()Lvalsafen/spooler/Variable_set;");
             global::valsafen.spooler.Order.j4n_set_state_text7 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "set_state_text", "(Ljava/lang/String;)V");
             global::valsafen.spooler.Order.j4n_title8 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "title", "()Ljava/lang/String;");
             global::valsafen.spooler.Order.j4n_setback_count9 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "setback_count", "()I");
             global::valsafen.spooler.Order.j4n_remove_from_job_chain10 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "remove_from_job_chain", "()V");
             global::valsafen.spooler.Order.j4n_string_next_start_time11 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "string_next_start_time", "()Ljava/lang/String;");
-            global::valsafen.spooler.Order.j4n_web_service_or_null12 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "web_service_or_null", "()Lsos/spooler/Web_service;");
-            global::valsafen.spooler.Order.j4n_web_service_operation13 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "web_service_operation", "()Lsos/spooler/Web_service_operation;");
-            global::valsafen.spooler.Order.j4n_web_service_operation_or_null14 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "web_service_operation_or_null", "()Lsos/spooler/Web_service_operation;");
+            global::valsafen.spooler.Order.j4n_web_service_or_null12 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "web_service_or_null", "()Lvalsafen/spooler/Web_service;");
+            global::valsafen.spooler.Order.j4n_web_service_operation13 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "web_service_operation", "()Lvalsafen/spooler/Web_service_operation;");
+            global::valsafen.spooler.Order.j4n_web_service_operation_or_null14 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "web_service_operation_or_null", "()Lvalsafen/spooler/Web_service_operation;");
             global::valsafen.spooler.Order.j4n_set_ignore_max_orders15 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "set_ignore_max_orders", "(Z)V");
             global::valsafen.spooler.Order.j4n_ignore_max_orders16 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "ignore_max_orders", "()Z");
             global::valsafen.spooler.Order.j4n_set_title17 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "set_title", "(Ljava/lang/String;)V");
-            global::valsafen.spooler.Order.j4n_job_chain_node18 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "job_chain_node", "()Lsos/spooler/Job_chain_node;");
-            global::valsafen.spooler.Order.j4n_job_chain19 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "job_chain", "()Lsos/spooler/Job_chain;");
+            global::valsafen.spooler.Order.j4n_job_chain_node18 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "job_chain_node", "()Lvalsafen/spooler/Job_chain_node;");
+            global::valsafen.spooler.Order.j4n_job_chain19 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "job_chain", "()Lvalsafen/spooler/Job_chain;");
             global::valsafen.spooler.Order.j4n_set_priority20 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "set_priority", "(I)V");
             global::valsafen.spooler.Order.j4n_set_id21 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "set_id", "(Ljava/lang/String;)V");
             global::valsafen.spooler.Order.j4n_set_state22 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "set_state", "(Ljava/lang/String;)V");
@@ -165,13 +165,13 @@ namespace valsafen.spooler {
             global::valsafen.spooler.Order.j4n_set_payload24 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "set_payload", "(Ljava/lang/Object;)V");
             global::valsafen.spooler.Order.j4n_payload25 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "payload", "()Ljava/lang/Object;");
             global::valsafen.spooler.Order.j4n_payload_is_type26 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "payload_is_type", "(Ljava/lang/String;)Z");
-            global::valsafen.spooler.Order.j4n_run_time27 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "run_time", "()Lsos/spooler/Run_time;");
+            global::valsafen.spooler.Order.j4n_run_time27 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "run_time", "()Lvalsafen/spooler/Run_time;");
             global::valsafen.spooler.Order.j4n_setback28 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "setback", "()V");
             global::valsafen.spooler.Order.j4n_xml29 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "xml", "()Ljava/lang/String;");
-            global::valsafen.spooler.Order.j4n_web_service30 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "web_service", "()Lsos/spooler/Web_service;");
+            global::valsafen.spooler.Order.j4n_web_service30 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "web_service", "()Lvalsafen/spooler/Web_service;");
             global::valsafen.spooler.Order.j4n_set_xml_payload31 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "set_xml_payload", "(Ljava/lang/String;)V");
             global::valsafen.spooler.Order.j4n_xml_payload32 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "xml_payload", "()Ljava/lang/String;");
-            global::valsafen.spooler.Order.j4n_set_params33 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "set_params", "(Lsos/spooler/Variable_set;)V");
+            global::valsafen.spooler.Order.j4n_set_params33 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "set_params", "(Lvalsafen/spooler/Variable_set;)V");
             // Two Java overloads share the name set_at. They are told apart only by signature,
             // String here and java.util.Date on the next line, so each needs its own ID.
             global::valsafen.spooler.Order.j4n_set_at34 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "set_at", "(Ljava/lang/String;)V");
@@ -183,14 +183,14 @@ namespace valsafen.spooler {
             global::valsafen.spooler.Order.j4n_last_error40 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "last_error", "()Ljava/lang/String;");
             // "<init>" is the JNI name for a constructor. The public constructor passes this ID to
             // NewObject.
-            global::valsafen.spooler.Order.j4n__ctorOrder41 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "<init>", "(Lsos/spooler/Invoker;)V");
+            global::valsafen.spooler.Order.j4n__ctorOrder41 = @__env.GetMethodID(global::valsafen.spooler.Order.staticClass, "<init>", "(Lvalsafen/spooler/Invoker;)V");
         }
         
         /// <summary>
         /// Converts with FullJ2C rather than StrongJ2Cp, as payload does. Both return types are
         /// wider than what the Java object may hold.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lsos/spooler/Bean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lvalsafen/spooler/Bean;")]
         public virtual global::valsafen.spooler.Bean toBean() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             // Calls with no arguments open a frame of 10. The result must be converted to a .NET
@@ -209,7 +209,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lsos/spooler/Log;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lvalsafen/spooler/Log;")]
         public virtual global::valsafen.spooler.Log log() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -249,7 +249,7 @@ namespace valsafen.spooler {
         /// The name is escaped with @ because params is a C# keyword. The Java method it calls is
         /// still named params.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lsos/spooler/Variable_set;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lvalsafen/spooler/Variable_set;")]
         public virtual global::valsafen.spooler.Variable_set @params() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -301,7 +301,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lsos/spooler/Web_service;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lvalsafen/spooler/Web_service;")]
         public virtual global::valsafen.spooler.Web_service web_service_or_null() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -309,7 +309,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lsos/spooler/Web_service_operation;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lvalsafen/spooler/Web_service_operation;")]
         public virtual global::valsafen.spooler.Web_service_operation web_service_operation() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -317,7 +317,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lsos/spooler/Web_service_operation;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lvalsafen/spooler/Web_service_operation;")]
         public virtual global::valsafen.spooler.Web_service_operation web_service_operation_or_null() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -354,7 +354,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lsos/spooler/Job_chain_node;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lvalsafen/spooler/Job_chain_node;")]
         public virtual global::valsafen.spooler.Job_chain_node job_chain_node() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -362,7 +362,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lsos/spooler/Job_chain;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lvalsafen/spooler/Job_chain;")]
         public virtual global::valsafen.spooler.Job_chain job_chain() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -431,7 +431,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lsos/spooler/Run_time;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lvalsafen/spooler/Run_time;")]
         public virtual global::valsafen.spooler.Run_time run_time() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -455,7 +455,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lsos/spooler/Web_service;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lvalsafen/spooler/Web_service;")]
         public virtual global::valsafen.spooler.Web_service web_service() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -483,7 +483,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"(Lsos/spooler/Variable_set;)V")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute(@"(Lvalsafen/spooler/Variable_set;)V")]
         public virtual void set_params(global::valsafen.spooler.Variable_set par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {

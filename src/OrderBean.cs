@@ -90,7 +90,7 @@ namespace  valsafen.spooler
 		private static void InitJNI(global::net.sf.jni4net.jni.JNIEnv @__env, java.lang.Class @__class)
 		{
 			staticClass = @__class;
-			j4n_getDelegate0 = @__env.GetMethodID(staticClass, "getDelegate", "()Lsos/spooler/HasBean;");
+			j4n_getDelegate0 = @__env.GetMethodID(staticClass, "getDelegate", "()Lvalsafen/spooler/HasBean;");
 			j4n_setPriority1 = @__env.GetMethodID(staticClass, "setPriority", "(I)V");
 			j4n_getId2 = @__env.GetMethodID(staticClass, "getId", "()Ljava/lang/String;");
 			j4n_getPriority3 = @__env.GetMethodID(staticClass, "getPriority", "()I");
@@ -99,19 +99,19 @@ namespace  valsafen.spooler
 			j4n_setTitle6 = @__env.GetMethodID(staticClass, "setTitle", "(Ljava/lang/String;)V");
 			j4n_setState_text7 = @__env.GetMethodID(staticClass, "setState_text", "(Ljava/lang/String;)V");
 			j4n_remove_from_job_chain8 = @__env.GetMethodID(staticClass, "remove_from_job_chain", "()V");
-			j4n_getJob_chain_node9 = @__env.GetMethodID(staticClass, "getJob_chain_node", "()Lsos/spooler/Job_chain_nodeBean;");
+			j4n_getJob_chain_node9 = @__env.GetMethodID(staticClass, "getJob_chain_node", "()Lvalsafen/spooler/Job_chain_nodeBean;");
 			j4n_getString_next_start_time10 = @__env.GetMethodID(staticClass, "getString_next_start_time", "()Ljava/lang/String;");
-			j4n_getWeb_service_or_null11 = @__env.GetMethodID(staticClass, "getWeb_service_or_null", "()Lsos/spooler/Web_serviceBean;");
-			j4n_getWeb_service_operation12 = @__env.GetMethodID(staticClass, "getWeb_service_operation", "()Lsos/spooler/Web_service_operationBean;");
-			j4n_getWeb_service_operation_or_null13 = @__env.GetMethodID(staticClass, "getWeb_service_operation_or_null", "()Lsos/spooler/Web_service_operationBean;");
+			j4n_getWeb_service_or_null11 = @__env.GetMethodID(staticClass, "getWeb_service_or_null", "()Lvalsafen/spooler/Web_serviceBean;");
+			j4n_getWeb_service_operation12 = @__env.GetMethodID(staticClass, "getWeb_service_operation", "()Lvalsafen/spooler/Web_service_operationBean;");
+			j4n_getWeb_service_operation_or_null13 = @__env.GetMethodID(staticClass, "getWeb_service_operation_or_null", "()Lvalsafen/spooler/Web_service_operationBean;");
 			j4n_setIgnore_max_orders14 = @__env.GetMethodID(staticClass, "setIgnore_max_orders", "(Z)V");
 			j4n_getIgnore_max_orders15 = @__env.GetMethodID(staticClass, "getIgnore_max_orders", "()Z");
 			j4n_getXml16 = @__env.GetMethodID(staticClass, "getXml", "()Ljava/lang/String;");
-			j4n_getWeb_service17 = @__env.GetMethodID(staticClass, "getWeb_service", "()Lsos/spooler/Web_serviceBean;");
+			j4n_getWeb_service17 = @__env.GetMethodID(staticClass, "getWeb_service", "()Lvalsafen/spooler/Web_serviceBean;");
 			j4n_setXml_payload18 = @__env.GetMethodID(staticClass, "setXml_payload", "(Ljava/lang/String;)V");
 			j4n_getXml_payload19 = @__env.GetMethodID(staticClass, "getXml_payload", "()Ljava/lang/String;");
-			j4n_setParams20 = @__env.GetMethodID(staticClass, "setParams", "(Lsos/spooler/Variable_setBean;)V");
-			j4n_getParams21 = @__env.GetMethodID(staticClass, "getParams", "()Lsos/spooler/Variable_setBean;");
+			j4n_setParams20 = @__env.GetMethodID(staticClass, "setParams", "(Lvalsafen/spooler/Variable_setBean;)V");
+			j4n_getParams21 = @__env.GetMethodID(staticClass, "getParams", "()Lvalsafen/spooler/Variable_setBean;");
 			// setAt is overloaded on the Java side. The two lookups differ only in their
 			// descriptors, String here and java.util.Date on the next line. Each field must stay
 			// paired with the overload that has the matching parameter type.
@@ -121,7 +121,7 @@ namespace  valsafen.spooler
 			j4n_setAt23 = @__env.GetMethodID(staticClass, "setAt", "(Ljava/util/Date;)V");
 			j4n_setSuspended24 = @__env.GetMethodID(staticClass, "setSuspended", "(Z)V");
 			j4n_getSuspended25 = @__env.GetMethodID(staticClass, "getSuspended", "()Z");
-			j4n_getLog26 = @__env.GetMethodID(staticClass, "getLog", "()Lsos/spooler/LogBean;");
+			j4n_getLog26 = @__env.GetMethodID(staticClass, "getLog", "()Lvalsafen/spooler/LogBean;");
 			j4n_setEnd_state27 = @__env.GetMethodID(staticClass, "setEnd_state", "(Ljava/lang/String;)V");
 			j4n_getEnd_state28 = @__env.GetMethodID(staticClass, "getEnd_state", "()Ljava/lang/String;");
 			j4n_getSetback_count29 = @__env.GetMethodID(staticClass, "getSetback_count", "()I");
@@ -131,15 +131,15 @@ namespace  valsafen.spooler
 			j4n_payload_is_type33 = @__env.GetMethodID(staticClass, "payload_is_type", "(Ljava/lang/String;)Z");
 			j4n_setback34 = @__env.GetMethodID(staticClass, "setback", "()V");
 			j4n_setState35 = @__env.GetMethodID(staticClass, "setState", "(Ljava/lang/String;)V");
-			j4n_getJob_chain36 = @__env.GetMethodID(staticClass, "getJob_chain", "()Lsos/spooler/Job_chainBean;");
+			j4n_getJob_chain36 = @__env.GetMethodID(staticClass, "getJob_chain", "()Lvalsafen/spooler/Job_chainBean;");
 			j4n_getState_text37 = @__env.GetMethodID(staticClass, "getState_text", "()Ljava/lang/String;");
 			j4n_setPayload38 = @__env.GetMethodID(staticClass, "setPayload", "(Ljava/lang/Object;)V");
 			j4n_getPayload39 = @__env.GetMethodID(staticClass, "getPayload", "()Ljava/lang/Object;");
-			j4n_getRun_time40 = @__env.GetMethodID(staticClass, "getRun_time", "()Lsos/spooler/Run_timeBean;");
+			j4n_getRun_time40 = @__env.GetMethodID(staticClass, "getRun_time", "()Lvalsafen/spooler/Run_timeBean;");
 		}
 
 
-		[JavaMethod("()Lsos/spooler/HasBean;")]
+		[JavaMethod("()Lvalsafen/spooler/HasBean;")]
 		public virtual global::valsafen.spooler.HasBean getDelegate()
 		{
 			// Env is captured once so the frame and the call use the same JNI environment.
@@ -242,7 +242,7 @@ namespace  valsafen.spooler
 			}
 		}
 
-		[JavaMethod("()Lsos/spooler/Job_chain_nodeBean;")]
+		[JavaMethod("()Lvalsafen/spooler/Job_chain_nodeBean;")]
 		public virtual global::valsafen.spooler.Job_chain_nodeBean getJob_chain_node()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
@@ -264,7 +264,7 @@ namespace  valsafen.spooler
 			}
 		}
 
-		[JavaMethod("()Lsos/spooler/Web_serviceBean;")]
+		[JavaMethod("()Lvalsafen/spooler/Web_serviceBean;")]
 		public virtual global::valsafen.spooler.Web_serviceBean getWeb_service_or_null()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
@@ -276,7 +276,7 @@ namespace  valsafen.spooler
 			}
 		}
 
-		[JavaMethod("()Lsos/spooler/Web_service_operationBean;")]
+		[JavaMethod("()Lvalsafen/spooler/Web_service_operationBean;")]
 		public virtual global::valsafen.spooler.Web_service_operationBean getWeb_service_operation()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
@@ -286,7 +286,7 @@ namespace  valsafen.spooler
 			}
 		}
 
-		[JavaMethod("()Lsos/spooler/Web_service_operationBean;")]
+		[JavaMethod("()Lvalsafen/spooler/Web_service_operationBean;")]
 		public virtual global::valsafen.spooler.Web_service_operationBean getWeb_service_operation_or_null()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
@@ -330,7 +330,7 @@ namespace  valsafen.spooler
 			}
 		}
 
-		[JavaMethod("()Lsos/spooler/Web_serviceBean;")]
+		[JavaMethod("()Lvalsafen/spooler/Web_serviceBean;")]
 		public virtual global::valsafen.spooler.Web_serviceBean getWeb_service()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
@@ -362,7 +362,7 @@ namespace  valsafen.spooler
 			}
 		}
 
-		[JavaMethod("(Lsos/spooler/Variable_setBean;)V")]
+		[JavaMethod("(Lvalsafen/spooler/Variable_setBean;)V")]
 		public virtual void setParams(global::valsafen.spooler.Variable_setBean par0)
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
@@ -374,7 +374,7 @@ namespace  valsafen.spooler
 			}
 		}
 
-		[JavaMethod("()Lsos/spooler/Variable_setBean;")]
+		[JavaMethod("()Lvalsafen/spooler/Variable_setBean;")]
 		public virtual global::valsafen.spooler.Variable_setBean getParams()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
@@ -430,7 +430,7 @@ namespace  valsafen.spooler
 			}
 		}
 
-		[JavaMethod("()Lsos/spooler/LogBean;")]
+		[JavaMethod("()Lvalsafen/spooler/LogBean;")]
 		public virtual global::valsafen.spooler.LogBean getLog()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
@@ -538,7 +538,7 @@ namespace  valsafen.spooler
 			}
 		}
 
-		[JavaMethod("()Lsos/spooler/Job_chainBean;")]
+		[JavaMethod("()Lvalsafen/spooler/Job_chainBean;")]
 		public virtual global::valsafen.spooler.Job_chainBean getJob_chain()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
@@ -583,7 +583,7 @@ namespace  valsafen.spooler
 			}
 		}
 
-		[JavaMethod("()Lsos/spooler/Run_timeBean;")]
+		[JavaMethod("()Lvalsafen/spooler/Run_timeBean;")]
 		public virtual global::valsafen.spooler.Run_timeBean getRun_time()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;

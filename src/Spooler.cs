@@ -108,7 +108,7 @@ namespace valsafen.spooler {
         
         internal static global::net.sf.jni4net.jni.MethodId j4n__ctorSpooler46;
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Invoker;)V")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
         public Spooler(global::valsafen.spooler.Invoker par0) : 
                 base(((global::net.sf.jni4net.jni.JNIEnv)(null))) {
             // The base constructor gets a null environment, so this.Env cannot be used yet; the
@@ -150,25 +150,25 @@ namespace valsafen.spooler {
         /// </summary>
         private static void InitJNI(global::net.sf.jni4net.jni.JNIEnv @__env, java.lang.Class @__class) {
             Spooler.staticClass = @__class;
-            Spooler.j4n_toBean0 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "toBean", "()Lsos/spooler/Bean;");
-            Spooler.j4n_log1 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "log", "()Lsos/spooler/Log;");
+            Spooler.j4n_toBean0 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "toBean", "()Lvalsafen/spooler/Bean;");
+            Spooler.j4n_log1 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "log", "()Lvalsafen/spooler/Log;");
             Spooler.j4n_directory2 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "directory", "()Ljava/lang/String;");
             Spooler.j4n_id3 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "id", "()Ljava/lang/String;");
-            Spooler.j4n_variables4 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "variables", "()Lsos/spooler/Variable_set;");
+            Spooler.j4n_variables4 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "variables", "()Lvalsafen/spooler/Variable_set;");
             Spooler.j4n_include_path5 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "include_path", "()Ljava/lang/String;");
             Spooler.j4n_configuration_directory6 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "configuration_directory", "()Ljava/lang/String;");
-            Spooler.j4n_job7 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "job", "(Ljava/lang/String;)Lsos/spooler/Job;");
-            Spooler.j4n_schedule8 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "schedule", "(Ljava/lang/String;)Lsos/spooler/Schedule;");
+            Spooler.j4n_job7 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "job", "(Ljava/lang/String;)Lvalsafen/spooler/Job;");
+            Spooler.j4n_schedule8 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "schedule", "(Ljava/lang/String;)Lvalsafen/spooler/Schedule;");
             Spooler.j4n_param9 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "param", "()Ljava/lang/String;");
             Spooler.j4n_log_dir10 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "log_dir", "()Ljava/lang/String;");
             Spooler.j4n_db_name11 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "db_name", "()Ljava/lang/String;");
             Spooler.j4n_is_service12 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "is_service", "()Z");
             Spooler.j4n_set_var13 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "set_var", "(Ljava/lang/String;Ljava/lang/String;)V");
             Spooler.j4n_var14 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "var", "(Ljava/lang/String;)Ljava/lang/String;");
-            Spooler.j4n_create_job_chain15 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "create_job_chain", "()Lsos/spooler/Job_chain;");
-            Spooler.j4n_add_job_chain16 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "add_job_chain", "(Lsos/spooler/Job_chain;)V");
+            Spooler.j4n_create_job_chain15 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "create_job_chain", "()Lvalsafen/spooler/Job_chain;");
+            Spooler.j4n_add_job_chain16 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "add_job_chain", "(Lvalsafen/spooler/Job_chain;)V");
             Spooler.j4n_job_chain_exists17 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "job_chain_exists", "(Ljava/lang/String;)Z");
-            Spooler.j4n_create_order18 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "create_order", "()Lsos/spooler/Order;");
+            Spooler.j4n_create_order18 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "create_order", "()Lvalsafen/spooler/Order;");
             // The three terminate overloads share a name and differ only by descriptor: "(IZZZ)V"
             // takes an int and three booleans, "(I)V" one int, "()V" nothing. Keep each descriptor
             // paired with its own field, or a call reaches the wrong overload.
@@ -179,12 +179,12 @@ namespace valsafen.spooler {
             Spooler.j4n_execute_xml23 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "execute_xml", "(Ljava/lang/String;)Ljava/lang/String;");
             Spooler.j4n_tcp_port24 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "tcp_port", "()I");
             Spooler.j4n_udp_port25 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "udp_port", "()I");
-            Spooler.j4n_locks26 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "locks", "()Lsos/spooler/Locks;");
-            Spooler.j4n_process_classes27 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "process_classes", "()Lsos/spooler/Process_classes;");
+            Spooler.j4n_locks26 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "locks", "()Lvalsafen/spooler/Locks;");
+            Spooler.j4n_process_classes27 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "process_classes", "()Lvalsafen/spooler/Process_classes;");
             Spooler.j4n_uri28 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "uri", "()Ljava/lang/String;");
             Spooler.j4n_hostname29 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "hostname", "()Ljava/lang/String;");
-            Spooler.j4n_job_chain30 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "job_chain", "(Ljava/lang/String;)Lsos/spooler/Job_chain;");
-            Spooler.j4n_create_variable_set31 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "create_variable_set", "()Lsos/spooler/Variable_set;");
+            Spooler.j4n_job_chain30 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "job_chain", "(Ljava/lang/String;)Lvalsafen/spooler/Job_chain;");
+            Spooler.j4n_create_variable_set31 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "create_variable_set", "()Lvalsafen/spooler/Variable_set;");
             // As with terminate, the two terminate_and_restart ids differ only in descriptor,
             // "()V" against "(I)V".
             Spooler.j4n_terminate_and_restart32 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "terminate_and_restart", "()V");
@@ -199,20 +199,20 @@ namespace valsafen.spooler {
             Spooler.j4n_db_order_history_table_name41 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "db_order_history_table_name", "()Ljava/lang/String;");
             // The three create_xslt_stylesheet ids are told apart only by descriptor: no argument,
             // a String, or a java.io.File.
-            Spooler.j4n_create_xslt_stylesheet42 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "create_xslt_stylesheet", "()Lsos/spooler/Xslt_stylesheet;");
-            Spooler.j4n_create_xslt_stylesheet43 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "create_xslt_stylesheet", "(Ljava/lang/String;)Lsos/spooler/Xslt_stylesheet;");
-            Spooler.j4n_create_xslt_stylesheet44 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "create_xslt_stylesheet", "(Ljava/io/File;)Lsos/spooler/Xslt_stylesheet;");
-            Spooler.j4n_supervisor_client45 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "supervisor_client", "()Lsos/spooler/Supervisor_client;");
+            Spooler.j4n_create_xslt_stylesheet42 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "create_xslt_stylesheet", "()Lvalsafen/spooler/Xslt_stylesheet;");
+            Spooler.j4n_create_xslt_stylesheet43 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "create_xslt_stylesheet", "(Ljava/lang/String;)Lvalsafen/spooler/Xslt_stylesheet;");
+            Spooler.j4n_create_xslt_stylesheet44 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "create_xslt_stylesheet", "(Ljava/io/File;)Lvalsafen/spooler/Xslt_stylesheet;");
+            Spooler.j4n_supervisor_client45 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "supervisor_client", "()Lvalsafen/spooler/Supervisor_client;");
             // "<init>" is the JNI name for a Java constructor; this id is what the public
             // constructor passes to NewObject.
-            Spooler.j4n__ctorSpooler46 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "<init>", "(Lsos/spooler/Invoker;)V");
+            Spooler.j4n__ctorSpooler46 = @__env.GetMethodID(global::valsafen.spooler.Spooler.staticClass, "<init>", "(Lvalsafen/spooler/Invoker;)V");
         }
         
         /// <summary>
         /// Unlike the other object getters, this one converts the result with FullJ2C instead of
         /// StrongJ2Cp.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Bean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Bean;")]
         public virtual global::valsafen.spooler.Bean toBean() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             // Methods that take no argument use a local frame of 10. Each reference argument adds
@@ -227,7 +227,7 @@ namespace valsafen.spooler {
         /// Returns the scheduler log object. The local reference is released when the frame closes,
         /// so the returned proxy has to hold the object by its own reference.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Log;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Log;")]
         public virtual global::valsafen.spooler.Log log() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -251,7 +251,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Variable_set;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Variable_set;")]
         public virtual global::valsafen.spooler.Variable_set variables() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -279,7 +279,7 @@ namespace valsafen.spooler {
         /// Looks up a job by name. The string is converted to a Java string inside the frame, so
         /// that temporary reference is released after the call.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lsos/spooler/Job;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lvalsafen/spooler/Job;")]
         public virtual global::valsafen.spooler.Job job(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -290,7 +290,7 @@ namespace valsafen.spooler {
         /// <summary>
         /// Looks up a schedule by name, using the same string conversion as job.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lsos/spooler/Schedule;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lvalsafen/spooler/Schedule;")]
         public virtual global::valsafen.spooler.Schedule schedule(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -361,7 +361,7 @@ namespace valsafen.spooler {
         /// Returns a new job chain from the Java side. It is passed back to add_job_chain, which
         /// takes the same Job_chain type.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Job_chain;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Job_chain;")]
         public virtual global::valsafen.spooler.Job_chain create_job_chain() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -372,7 +372,7 @@ namespace valsafen.spooler {
         /// <summary>
         /// The chain is sent back as a Java reference; the frame of 12 covers that one argument.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Job_chain;)V")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Job_chain;)V")]
         public virtual void add_job_chain(global::valsafen.spooler.Job_chain par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -391,7 +391,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Order;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Order;")]
         public virtual global::valsafen.spooler.Order create_order() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -475,7 +475,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Locks;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Locks;")]
         public virtual global::valsafen.spooler.Locks locks() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -483,7 +483,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Process_classes;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Process_classes;")]
         public virtual global::valsafen.spooler.Process_classes process_classes() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -510,7 +510,7 @@ namespace valsafen.spooler {
         /// <summary>
         /// Looks up a job chain by name; the result is converted to a Job_chain proxy.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lsos/spooler/Job_chain;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lvalsafen/spooler/Job_chain;")]
         public virtual global::valsafen.spooler.Job_chain job_chain(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -521,7 +521,7 @@ namespace valsafen.spooler {
         /// <summary>
         /// Returns a new variable set, unlike variables, which returns the scheduler's own set.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Variable_set;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Variable_set;")]
         public virtual global::valsafen.spooler.Variable_set create_variable_set() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -627,7 +627,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Xslt_stylesheet;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Xslt_stylesheet;")]
         public virtual global::valsafen.spooler.Xslt_stylesheet create_xslt_stylesheet() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -635,7 +635,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lsos/spooler/Xslt_stylesheet;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lvalsafen/spooler/Xslt_stylesheet;")]
         public virtual global::valsafen.spooler.Xslt_stylesheet create_xslt_stylesheet(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -647,7 +647,7 @@ namespace valsafen.spooler {
         /// Takes a java.io.File proxy rather than a .NET path, matching the "(Ljava/io/File;)"
         /// descriptor.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/io/File;)Lsos/spooler/Xslt_stylesheet;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/io/File;)Lvalsafen/spooler/Xslt_stylesheet;")]
         public virtual global::valsafen.spooler.Xslt_stylesheet create_xslt_stylesheet(global::java.io.File par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -659,7 +659,7 @@ namespace valsafen.spooler {
         /// Returns the supervisor client object through the same StrongJ2Cp conversion as the other
         /// object getters.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Supervisor_client;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Supervisor_client;")]
         public virtual global::valsafen.spooler.Supervisor_client supervisor_client() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (global::net.sf.jni4net.jni.LocalFrame @__local = new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {

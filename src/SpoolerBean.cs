@@ -139,19 +139,19 @@ namespace valsafen.spooler
         private static void InitJNI(global::net.sf.jni4net.jni.JNIEnv @__env, java.lang.Class @__class)
         {
             global::valsafen.spooler.SpoolerBean.staticClass = @__class;
-            global::valsafen.spooler.SpoolerBean.j4n_getDelegate0 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getDelegate", "()Lsos/spooler/HasBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_getDelegate0 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getDelegate", "()Lvalsafen/spooler/HasBean;");
             global::valsafen.spooler.SpoolerBean.j4n_getId1 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getId", "()Ljava/lang/String;");
             global::valsafen.spooler.SpoolerBean.j4n_getInclude_path2 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getInclude_path", "()Ljava/lang/String;");
             global::valsafen.spooler.SpoolerBean.j4n_getConfiguration_directory3 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getConfiguration_directory", "()Ljava/lang/String;");
-            global::valsafen.spooler.SpoolerBean.j4n_job4 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "job", "(Ljava/lang/String;)Lsos/spooler/JobBean;");
-            global::valsafen.spooler.SpoolerBean.j4n_getLog5 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getLog", "()Lsos/spooler/LogBean;");
-            global::valsafen.spooler.SpoolerBean.j4n_schedule6 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "schedule", "(Ljava/lang/String;)Lsos/spooler/ScheduleBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_job4 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "job", "(Ljava/lang/String;)Lvalsafen/spooler/JobBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_getLog5 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getLog", "()Lvalsafen/spooler/LogBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_schedule6 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "schedule", "(Ljava/lang/String;)Lvalsafen/spooler/ScheduleBean;");
             global::valsafen.spooler.SpoolerBean.j4n_set_var7 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "set_var", "(Ljava/lang/String;Ljava/lang/String;)V");
             global::valsafen.spooler.SpoolerBean.j4n_var8 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "var", "(Ljava/lang/String;)Ljava/lang/String;");
-            global::valsafen.spooler.SpoolerBean.j4n_create_job_chain9 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "create_job_chain", "()Lsos/spooler/Job_chainBean;");
-            global::valsafen.spooler.SpoolerBean.j4n_add_job_chain10 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "add_job_chain", "(Lsos/spooler/Job_chainBean;)V");
+            global::valsafen.spooler.SpoolerBean.j4n_create_job_chain9 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "create_job_chain", "()Lvalsafen/spooler/Job_chainBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_add_job_chain10 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "add_job_chain", "(Lvalsafen/spooler/Job_chainBean;)V");
             global::valsafen.spooler.SpoolerBean.j4n_job_chain_exists11 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "job_chain_exists", "(Ljava/lang/String;)Z");
-            global::valsafen.spooler.SpoolerBean.j4n_create_order12 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "create_order", "()Lsos/spooler/OrderBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_create_order12 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "create_order", "()Lvalsafen/spooler/OrderBean;");
             // Three overloads of terminate share one Java name and differ only in their
             // descriptors: "(I)V", "(IZZZ)V" and "()V". Each descriptor gets its own ID field, so
             // a wrapper must pass the ID whose descriptor matches its own arguments.
@@ -165,14 +165,14 @@ namespace valsafen.spooler
             global::valsafen.spooler.SpoolerBean.j4n_getDb_name20 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getDb_name", "()Ljava/lang/String;");
             global::valsafen.spooler.SpoolerBean.j4n_isService21 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "isService", "()Z");
             global::valsafen.spooler.SpoolerBean.j4n_getHostname22 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getHostname", "()Ljava/lang/String;");
-            global::valsafen.spooler.SpoolerBean.j4n_getVariables23 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getVariables", "()Lsos/spooler/Variable_setBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_getVariables23 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getVariables", "()Lvalsafen/spooler/Variable_setBean;");
             global::valsafen.spooler.SpoolerBean.j4n_getIni_path24 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getIni_path", "()Ljava/lang/String;");
             global::valsafen.spooler.SpoolerBean.j4n_getTcp_port25 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getTcp_port", "()I");
             global::valsafen.spooler.SpoolerBean.j4n_getUdp_port26 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getUdp_port", "()I");
-            global::valsafen.spooler.SpoolerBean.j4n_getLocks27 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getLocks", "()Lsos/spooler/LocksBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_getLocks27 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getLocks", "()Lvalsafen/spooler/LocksBean;");
             global::valsafen.spooler.SpoolerBean.j4n_getUri28 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getUri", "()Ljava/lang/String;");
-            global::valsafen.spooler.SpoolerBean.j4n_job_chain29 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "job_chain", "(Ljava/lang/String;)Lsos/spooler/Job_chainBean;");
-            global::valsafen.spooler.SpoolerBean.j4n_create_variable_set30 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "create_variable_set", "()Lsos/spooler/Variable_setBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_job_chain29 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "job_chain", "(Ljava/lang/String;)Lvalsafen/spooler/Job_chainBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_create_variable_set30 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "create_variable_set", "()Lvalsafen/spooler/Variable_setBean;");
             // The two terminate_and_restart overloads are told apart only by descriptor, "()V"
             // versus "(I)V", the same way as terminate.
             global::valsafen.spooler.SpoolerBean.j4n_terminate_and_restart31 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "terminate_and_restart", "()V");
@@ -183,23 +183,23 @@ namespace valsafen.spooler
             // Three create_xslt_stylesheet overloads take a java.io.File, a string or nothing.
             // Their IDs are numbered 36, 37 and 38 in that order, and each wrapper below uses the
             // ID that matches its parameter list.
-            global::valsafen.spooler.SpoolerBean.j4n_create_xslt_stylesheet36 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "create_xslt_stylesheet", "(Ljava/io/File;)Lsos/spooler/Xslt_stylesheetBean;");
-            global::valsafen.spooler.SpoolerBean.j4n_create_xslt_stylesheet37 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "create_xslt_stylesheet", "(Ljava/lang/String;)Lsos/spooler/Xslt_stylesheetBean;");
-            global::valsafen.spooler.SpoolerBean.j4n_create_xslt_stylesheet38 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "create_xslt_stylesheet", "()Lsos/spooler/Xslt_stylesheetBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_create_xslt_stylesheet36 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "create_xslt_stylesheet", "(Ljava/io/File;)Lvalsafen/spooler/Xslt_stylesheetBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_create_xslt_stylesheet37 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "create_xslt_stylesheet", "(Ljava/lang/String;)Lvalsafen/spooler/Xslt_stylesheetBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_create_xslt_stylesheet38 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "create_xslt_stylesheet", "()Lvalsafen/spooler/Xslt_stylesheetBean;");
             global::valsafen.spooler.SpoolerBean.j4n_getDb_variables_table_name39 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getDb_variables_table_name", "()Ljava/lang/String;");
             global::valsafen.spooler.SpoolerBean.j4n_getDb_tasks_table_name40 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getDb_tasks_table_name", "()Ljava/lang/String;");
             global::valsafen.spooler.SpoolerBean.j4n_getDb_orders_table_name41 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getDb_orders_table_name", "()Ljava/lang/String;");
             global::valsafen.spooler.SpoolerBean.j4n_getDb_history_table_name42 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getDb_history_table_name", "()Ljava/lang/String;");
             global::valsafen.spooler.SpoolerBean.j4n_getDb_order_history_table_name43 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getDb_order_history_table_name", "()Ljava/lang/String;");
-            global::valsafen.spooler.SpoolerBean.j4n_getProcess_classes44 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getProcess_classes", "()Lsos/spooler/Process_classesBean;");
-            global::valsafen.spooler.SpoolerBean.j4n_getSupervisor_client45 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getSupervisor_client", "()Lsos/spooler/Supervisor_clientBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_getProcess_classes44 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getProcess_classes", "()Lvalsafen/spooler/Process_classesBean;");
+            global::valsafen.spooler.SpoolerBean.j4n_getSupervisor_client45 = @__env.GetMethodID(global::valsafen.spooler.SpoolerBean.staticClass, "getSupervisor_client", "()Lvalsafen/spooler/Supervisor_clientBean;");
         }
         
         /// <summary>
         /// The attribute text repeats the JNI descriptor passed to GetMethodID for getDelegate. The
         /// two must change together if the Java signature changes.
         /// </summary>
-        [JavaMethodAttribute(@"()Lsos/spooler/HasBean;")]
+        [JavaMethodAttribute(@"()Lvalsafen/spooler/HasBean;")]
         public virtual HasBean getDelegate()
         {
             // Reads the environment stored when this proxy was built. The frame and the call both
@@ -251,7 +251,7 @@ namespace valsafen.spooler
             }
         }
         
-        [JavaMethodAttribute(@"(Ljava/lang/String;)Lsos/spooler/JobBean;")]
+        [JavaMethodAttribute(@"(Ljava/lang/String;)Lvalsafen/spooler/JobBean;")]
         public virtual JobBean job(string par0)
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
@@ -259,11 +259,11 @@ namespace valsafen.spooler
             {
                 // The job name goes across as a Java string. The returned Java object is wrapped
                 // as a JobBean proxy before the frame is disposed.
-                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<JobBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_job4, global::net.sf.jni4net.utils.JniValueConverter.ParStrongCp2J(par0)));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<JobBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_job4, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
             }
         }
         
-        [JavaMethodAttribute(@"()Lsos/spooler/LogBean;")]
+        [JavaMethodAttribute(@"()Lvalsafen/spooler/LogBean;")]
         public virtual LogBean getLog()
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
@@ -275,13 +275,13 @@ namespace valsafen.spooler
             }
         }
         
-        [JavaMethodAttribute(@"(Ljava/lang/String;)Lsos/spooler/ScheduleBean;")]
+        [JavaMethodAttribute(@"(Ljava/lang/String;)Lvalsafen/spooler/ScheduleBean;")]
         public virtual ScheduleBean schedule(string par0)
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) 
             {
-                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<ScheduleBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_schedule6, global::net.sf.jni4net.utils.JniValueConverter.ParStrongCp2J(par0)));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<ScheduleBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_schedule6, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
             }
         }
         
@@ -293,7 +293,7 @@ namespace valsafen.spooler
             {
                 // Both strings are converted separately. With two reference arguments this is the
                 // reason the frame above reserves 14 rather than 12.
-                @__env.CallVoidMethod(this, j4n_set_var7, global::net.sf.jni4net.utils.JniValueConverter.ParStrongCp2J(par0), global::net.sf.jni4net.utils.JniValueConverter.ParStrongCp2J(par1));
+                @__env.CallVoidMethod(this, j4n_set_var7, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0), global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par1));
             }
         }
         
@@ -305,11 +305,11 @@ namespace valsafen.spooler
             {
                 // The variable name goes in as a Java string and the value comes back as a .NET
                 // string.
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_var8, global::net.sf.jni4net.utils.JniValueConverter.ParStrongCp2J(par0)))));
+                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_var8, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)))));
             }
         }
         
-        [JavaMethodAttribute(@"()Lsos/spooler/Job_chainBean;")]
+        [JavaMethodAttribute(@"()Lvalsafen/spooler/Job_chainBean;")]
         public virtual Job_chainBean create_job_chain()
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
@@ -321,7 +321,7 @@ namespace valsafen.spooler
             }
         }
         
-        [JavaMethodAttribute(@"(Lsos/spooler/Job_chainBean;)V")]
+        [JavaMethodAttribute(@"(Lvalsafen/spooler/Job_chainBean;)V")]
         public virtual void add_job_chain(Job_chainBean par0)
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
@@ -330,7 +330,7 @@ namespace valsafen.spooler
                 // The chain is cast to IJvmProxy so the converter can pass along the Java object
                 // it wraps. The argument therefore has to be a proxy for a Java object, not a
                 // plain .NET implementation of Job_chainBean.
-                @__env.CallVoidMethod(this, j4n_add_job_chain10, global::net.sf.jni4net.utils.JniValueConverter.ParStrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(par0))));
+                @__env.CallVoidMethod(this, j4n_add_job_chain10, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(par0))));
             }
         }
         
@@ -342,11 +342,11 @@ namespace valsafen.spooler
             {
                 // The Java boolean comes back directly as a .NET bool, so no string or object
                 // conversion is needed.
-                return @__env.CallBooleanMethod(this, j4n_job_chain_exists11, global::net.sf.jni4net.utils.JniValueConverter.ParStrongCp2J(par0));
+                return @__env.CallBooleanMethod(this, j4n_job_chain_exists11, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0));
             }
         }
         
-        [JavaMethodAttribute(@"()Lsos/spooler/OrderBean;")]
+        [JavaMethodAttribute(@"()Lvalsafen/spooler/OrderBean;")]
         public virtual OrderBean create_order()
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
@@ -400,7 +400,7 @@ namespace valsafen.spooler
             {
                 // The XML command text is sent as one Java string and the scheduler's answer comes
                 // back as a string. This wrapper does not parse either of them.
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_execute_xml16, global::net.sf.jni4net.utils.JniValueConverter.ParStrongCp2J(par0)))));
+                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_execute_xml16, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)))));
             }
         }
         
@@ -465,7 +465,7 @@ namespace valsafen.spooler
             }
         }
         
-        [JavaMethodAttribute(@"()Lsos/spooler/Variable_setBean;")]
+        [JavaMethodAttribute(@"()Lvalsafen/spooler/Variable_setBean;")]
         public virtual Variable_setBean getVariables()
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
@@ -509,7 +509,7 @@ namespace valsafen.spooler
             }
         }
         
-        [JavaMethodAttribute(@"()Lsos/spooler/LocksBean;")]
+        [JavaMethodAttribute(@"()Lvalsafen/spooler/LocksBean;")]
         public virtual LocksBean getLocks()
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
@@ -529,7 +529,7 @@ namespace valsafen.spooler
             }
         }
         
-        [JavaMethodAttribute(@"(Ljava/lang/String;)Lsos/spooler/Job_chainBean;")]
+        [JavaMethodAttribute(@"(Ljava/lang/String;)Lvalsafen/spooler/Job_chainBean;")]
         public virtual Job_chainBean job_chain(string par0)
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
@@ -537,11 +537,11 @@ namespace valsafen.spooler
             {
                 // The chain name is passed as a Java string and the result is wrapped as a
                 // Job_chainBean proxy.
-                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<Job_chainBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_job_chain29, global::net.sf.jni4net.utils.JniValueConverter.ParStrongCp2J(par0)));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<Job_chainBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_job_chain29, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
             }
         }
         
-        [JavaMethodAttribute(@"()Lsos/spooler/Variable_setBean;")]
+        [JavaMethodAttribute(@"()Lvalsafen/spooler/Variable_setBean;")]
         public virtual Variable_setBean create_variable_set()
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
@@ -604,7 +604,7 @@ namespace valsafen.spooler
             }
         }
         
-        [JavaMethodAttribute(@"(Ljava/io/File;)Lsos/spooler/Xslt_stylesheetBean;")]
+        [JavaMethodAttribute(@"(Ljava/io/File;)Lvalsafen/spooler/Xslt_stylesheetBean;")]
         public virtual Xslt_stylesheetBean create_xslt_stylesheet(global::java.io.File par0)
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
@@ -613,11 +613,11 @@ namespace valsafen.spooler
                 // The File parameter is the .NET proxy type java.io.File, cast to IJvmProxy to
                 // reach the Java object it wraps. A .NET file path string selects the string
                 // overload below instead.
-                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<Xslt_stylesheetBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_create_xslt_stylesheet36, global::net.sf.jni4net.utils.JniValueConverter.ParStrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(par0)))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<Xslt_stylesheetBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_create_xslt_stylesheet36, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(par0)))));
             }
         }
         
-        [JavaMethodAttribute(@"(Ljava/lang/String;)Lsos/spooler/Xslt_stylesheetBean;")]
+        [JavaMethodAttribute(@"(Ljava/lang/String;)Lvalsafen/spooler/Xslt_stylesheetBean;")]
         public virtual Xslt_stylesheetBean create_xslt_stylesheet(string par0)
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
@@ -625,11 +625,11 @@ namespace valsafen.spooler
             {
                 // Passing a string picks the "(Ljava/lang/String;)" overload. Its ID, 37, must
                 // stay matched with that descriptor.
-                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<Xslt_stylesheetBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_create_xslt_stylesheet37, global::net.sf.jni4net.utils.JniValueConverter.ParStrongCp2J(par0)));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<Xslt_stylesheetBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_create_xslt_stylesheet37, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
             }
         }
         
-        [JavaMethodAttribute(@"()Lsos/spooler/Xslt_stylesheetBean;")]
+        [JavaMethodAttribute(@"()Lvalsafen/spooler/Xslt_stylesheetBean;")]
         public virtual Xslt_stylesheetBean create_xslt_stylesheet()
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
@@ -691,7 +691,7 @@ namespace valsafen.spooler
             }
         }
         
-        [JavaMethodAttribute(@"()Lsos/spooler/Process_classesBean;")]
+        [JavaMethodAttribute(@"()Lvalsafen/spooler/Process_classesBean;")]
         public virtual Process_classesBean getProcess_classes()
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
@@ -701,7 +701,7 @@ namespace valsafen.spooler
             }
         }
         
-        [JavaMethodAttribute(@"()Lsos/spooler/Supervisor_clientBean;")]
+        [JavaMethodAttribute(@"()Lvalsafen/spooler/Supervisor_clientBean;")]
         public virtual Supervisor_clientBean getSupervisor_client()
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;

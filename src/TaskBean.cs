@@ -119,18 +119,18 @@ namespace valsafen.spooler {
             // The Java signatures name types in the valsafen.spooler package, while the C# wrappers
             // returned for them live in valsafen.spooler. Changing one side without the other
             // breaks the type mapping for that return value.
-            global::valsafen.spooler.TaskBean.j4n_getDelegate0 = @__env.GetMethodID(TaskBean.staticClass, "getDelegate", "()Lsos/spooler/HasBean;");
+            global::valsafen.spooler.TaskBean.j4n_getDelegate0 = @__env.GetMethodID(TaskBean.staticClass, "getDelegate", "()Lvalsafen/spooler/HasBean;");
             global::valsafen.spooler.TaskBean.j4n_setPriority1 = @__env.GetMethodID(TaskBean.staticClass, "setPriority", "(I)V");
             global::valsafen.spooler.TaskBean.j4n_getId2 = @__env.GetMethodID(TaskBean.staticClass, "getId", "()I");
             global::valsafen.spooler.TaskBean.j4n_getPriority3 = @__env.GetMethodID(TaskBean.staticClass, "getPriority", "()I");
             global::valsafen.spooler.TaskBean.j4n_getResult4 = @__env.GetMethodID(TaskBean.staticClass, "getResult", "()Ljava/lang/String;");
             global::valsafen.spooler.TaskBean.j4n_setError5 = @__env.GetMethodID(TaskBean.staticClass, "setError", "(Ljava/lang/String;)V");
             global::valsafen.spooler.TaskBean.j4n_end6 = @__env.GetMethodID(TaskBean.staticClass, "end", "()V");
-            global::valsafen.spooler.TaskBean.j4n_getError7 = @__env.GetMethodID(TaskBean.staticClass, "getError", "()Lsos/spooler/ErrorBean;");
-            global::valsafen.spooler.TaskBean.j4n_getWeb_service_or_null8 = @__env.GetMethodID(TaskBean.staticClass, "getWeb_service_or_null", "()Lsos/spooler/Web_serviceBean;");
-            global::valsafen.spooler.TaskBean.j4n_getJob9 = @__env.GetMethodID(TaskBean.staticClass, "getJob", "()Lsos/spooler/JobBean;");
-            global::valsafen.spooler.TaskBean.j4n_getWeb_service10 = @__env.GetMethodID(TaskBean.staticClass, "getWeb_service", "()Lsos/spooler/Web_serviceBean;");
-            global::valsafen.spooler.TaskBean.j4n_getParams11 = @__env.GetMethodID(TaskBean.staticClass, "getParams", "()Lsos/spooler/Variable_setBean;");
+            global::valsafen.spooler.TaskBean.j4n_getError7 = @__env.GetMethodID(TaskBean.staticClass, "getError", "()Lvalsafen/spooler/ErrorBean;");
+            global::valsafen.spooler.TaskBean.j4n_getWeb_service_or_null8 = @__env.GetMethodID(TaskBean.staticClass, "getWeb_service_or_null", "()Lvalsafen/spooler/Web_serviceBean;");
+            global::valsafen.spooler.TaskBean.j4n_getJob9 = @__env.GetMethodID(TaskBean.staticClass, "getJob", "()Lvalsafen/spooler/JobBean;");
+            global::valsafen.spooler.TaskBean.j4n_getWeb_service10 = @__env.GetMethodID(TaskBean.staticClass, "getWeb_service", "()Lvalsafen/spooler/Web_serviceBean;");
+            global::valsafen.spooler.TaskBean.j4n_getParams11 = @__env.GetMethodID(TaskBean.staticClass, "getParams", "()Lvalsafen/spooler/Variable_setBean;");
             global::valsafen.spooler.TaskBean.j4n_call_me_again_when_locks_available12 = @__env.GetMethodID(TaskBean.staticClass, "call_me_again_when_locks_available", "()V");
             global::valsafen.spooler.TaskBean.j4n_setPriority_class13 = @__env.GetMethodID(TaskBean.staticClass, "setPriority_class", "(Ljava/lang/String;)V");
             global::valsafen.spooler.TaskBean.j4n_getPriority_class14 = @__env.GetMethodID(TaskBean.staticClass, "getPriority_class", "()Ljava/lang/String;");
@@ -142,11 +142,11 @@ namespace valsafen.spooler {
             // so the argument matches the D slot.
             global::valsafen.spooler.TaskBean.j4n_wait_until_terminated16 = @__env.GetMethodID(TaskBean.staticClass, "wait_until_terminated", "(D)Z");
             global::valsafen.spooler.TaskBean.j4n_set_history_field17 = @__env.GetMethodID(TaskBean.staticClass, "set_history_field", "(Ljava/lang/String;Ljava/lang/String;)V");
-            global::valsafen.spooler.TaskBean.j4n_create_subprocess18 = @__env.GetMethodID(TaskBean.staticClass, "create_subprocess", "()Lsos/spooler/SubprocessBean;");
-            global::valsafen.spooler.TaskBean.j4n_create_subprocess19 = @__env.GetMethodID(TaskBean.staticClass, "create_subprocess", "(Ljava/lang/String;)Lsos/spooler/SubprocessBean;");
+            global::valsafen.spooler.TaskBean.j4n_create_subprocess18 = @__env.GetMethodID(TaskBean.staticClass, "create_subprocess", "()Lvalsafen/spooler/SubprocessBean;");
+            global::valsafen.spooler.TaskBean.j4n_create_subprocess19 = @__env.GetMethodID(TaskBean.staticClass, "create_subprocess", "(Ljava/lang/String;)Lvalsafen/spooler/SubprocessBean;");
             // "[Ljava/lang/String;" is a Java String array. The matching C# overload takes
             // java.lang.String[], not string[], and converts it as an array.
-            global::valsafen.spooler.TaskBean.j4n_create_subprocess20 = @__env.GetMethodID(TaskBean.staticClass, "create_subprocess", "([Ljava/lang/String;)Lsos/spooler/SubprocessBean;");
+            global::valsafen.spooler.TaskBean.j4n_create_subprocess20 = @__env.GetMethodID(TaskBean.staticClass, "create_subprocess", "([Ljava/lang/String;)Lvalsafen/spooler/SubprocessBean;");
             global::valsafen.spooler.TaskBean.j4n_try_hold_lock_non_exclusive21 = @__env.GetMethodID(TaskBean.staticClass, "try_hold_lock_non_exclusive", "(Ljava/lang/String;)Z");
             global::valsafen.spooler.TaskBean.j4n_setDelay_spooler_process22 = @__env.GetMethodID(TaskBean.staticClass, "setDelay_spooler_process", "(D)V");
             global::valsafen.spooler.TaskBean.j4n_setDelay_spooler_process23 = @__env.GetMethodID(TaskBean.staticClass, "setDelay_spooler_process", "(Ljava/lang/String;)V");
@@ -161,7 +161,7 @@ namespace valsafen.spooler {
             global::valsafen.spooler.TaskBean.j4n_try_hold_lock30 = @__env.GetMethodID(TaskBean.staticClass, "try_hold_lock", "(Ljava/lang/String;)Z");
             global::valsafen.spooler.TaskBean.j4n_setResult31 = @__env.GetMethodID(TaskBean.staticClass, "setResult", "(Ljava/lang/String;)V");
             global::valsafen.spooler.TaskBean.j4n_setRepeat32 = @__env.GetMethodID(TaskBean.staticClass, "setRepeat", "(D)V");
-            global::valsafen.spooler.TaskBean.j4n_getOrder33 = @__env.GetMethodID(TaskBean.staticClass, "getOrder", "()Lsos/spooler/OrderBean;");
+            global::valsafen.spooler.TaskBean.j4n_getOrder33 = @__env.GetMethodID(TaskBean.staticClass, "getOrder", "()Lvalsafen/spooler/OrderBean;");
             global::valsafen.spooler.TaskBean.j4n_getStdout_text34 = @__env.GetMethodID(TaskBean.staticClass, "getStdout_text", "()Ljava/lang/String;");
             global::valsafen.spooler.TaskBean.j4n_getStdout_path35 = @__env.GetMethodID(TaskBean.staticClass, "getStdout_path", "()Ljava/lang/String;");
             global::valsafen.spooler.TaskBean.j4n_getStderr_text36 = @__env.GetMethodID(TaskBean.staticClass, "getStderr_text", "()Ljava/lang/String;");
@@ -171,7 +171,7 @@ namespace valsafen.spooler {
             global::valsafen.spooler.TaskBean.j4n_getAgent_url40 = @__env.GetMethodID(TaskBean.staticClass, "getAgent_url", "()Ljava/lang/String;");
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/HasBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/HasBean;")]
         public virtual global::valsafen.spooler.HasBean getDelegate() {
             // Env resolves the JNI environment at each call rather than caching it in a field, so
             // every call uses the environment that Env returns for that call.
@@ -246,7 +246,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/ErrorBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/ErrorBean;")]
         public virtual global::valsafen.spooler.ErrorBean getError() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -256,7 +256,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Web_serviceBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Web_serviceBean;")]
         public virtual global::valsafen.spooler.Web_serviceBean getWeb_service_or_null() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -264,7 +264,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/JobBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/JobBean;")]
         public virtual global::valsafen.spooler.JobBean getJob() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -272,7 +272,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Web_serviceBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Web_serviceBean;")]
         public virtual global::valsafen.spooler.Web_serviceBean getWeb_service() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -280,7 +280,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Variable_setBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Variable_setBean;")]
         public virtual global::valsafen.spooler.Variable_setBean getParams() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -341,7 +341,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/SubprocessBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/SubprocessBean;")]
         public virtual global::valsafen.spooler.SubprocessBean create_subprocess() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -349,7 +349,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lsos/spooler/SubprocessBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lvalsafen/spooler/SubprocessBean;")]
         public virtual global::valsafen.spooler.SubprocessBean create_subprocess(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -357,7 +357,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("([Ljava/lang/String;)Lsos/spooler/SubprocessBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("([Ljava/lang/String;)Lvalsafen/spooler/SubprocessBean;")]
         public virtual global::valsafen.spooler.SubprocessBean create_subprocess(global::java.lang.String[] par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -464,7 +464,7 @@ namespace valsafen.spooler {
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/OrderBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/OrderBean;")]
         public virtual global::valsafen.spooler.OrderBean getOrder() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {

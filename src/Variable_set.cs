@@ -22,7 +22,7 @@ namespace valsafen.spooler
 		internal static global::net.sf.jni4net.jni.MethodId j4n_set_value9;
 		internal static global::net.sf.jni4net.jni.MethodId j4n_substitute10;
 		internal static global::net.sf.jni4net.jni.MethodId j4n__ctorVariable_set11;
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Invoker;)V")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
 		public Variable_set(global::valsafen.spooler.Invoker par0)
 			: base(((global::net.sf.jni4net.jni.JNIEnv)null))
 		{
@@ -59,10 +59,10 @@ namespace valsafen.spooler
 			// and a name or signature that does not match the Java class makes GetMethodID fail
 			// here rather than at call time.
 			global::valsafen.spooler.Variable_set.staticClass = @__class;
-			global::valsafen.spooler.Variable_set.j4n_toBean0 = @__env.GetMethodID(global::valsafen.spooler.Variable_set.staticClass, "toBean", "()Lsos/spooler/Bean;");
+			global::valsafen.spooler.Variable_set.j4n_toBean0 = @__env.GetMethodID(global::valsafen.spooler.Variable_set.staticClass, "toBean", "()Lvalsafen/spooler/Bean;");
 			global::valsafen.spooler.Variable_set.j4n_value1 = @__env.GetMethodID(global::valsafen.spooler.Variable_set.staticClass, "value", "(Ljava/lang/String;)Ljava/lang/String;");
 			global::valsafen.spooler.Variable_set.j4n_count2 = @__env.GetMethodID(global::valsafen.spooler.Variable_set.staticClass, "count", "()I");
-			global::valsafen.spooler.Variable_set.j4n_merge3 = @__env.GetMethodID(global::valsafen.spooler.Variable_set.staticClass, "merge", "(Lsos/spooler/Variable_set;)V");
+			global::valsafen.spooler.Variable_set.j4n_merge3 = @__env.GetMethodID(global::valsafen.spooler.Variable_set.staticClass, "merge", "(Lvalsafen/spooler/Variable_set;)V");
 			global::valsafen.spooler.Variable_set.j4n_names4 = @__env.GetMethodID(global::valsafen.spooler.Variable_set.staticClass, "names", "()Ljava/lang/String;");
 			global::valsafen.spooler.Variable_set.j4n_set_xml5 = @__env.GetMethodID(global::valsafen.spooler.Variable_set.staticClass, "set_xml", "(Ljava/lang/String;)V");
 			global::valsafen.spooler.Variable_set.j4n_set_var6 = @__env.GetMethodID(global::valsafen.spooler.Variable_set.staticClass, "set_var", "(Ljava/lang/String;Ljava/lang/String;)V");
@@ -72,9 +72,9 @@ namespace valsafen.spooler
 			global::valsafen.spooler.Variable_set.j4n_substitute10 = @__env.GetMethodID(global::valsafen.spooler.Variable_set.staticClass, "substitute", "(Ljava/lang/String;)Ljava/lang/String;");
 			// "<init>" is the JNI name of a constructor; its signature must stay equal to the
 			// JavaMethodAttribute on the public constructor.
-			global::valsafen.spooler.Variable_set.j4n__ctorVariable_set11 = @__env.GetMethodID(global::valsafen.spooler.Variable_set.staticClass, "<init>", "(Lsos/spooler/Invoker;)V");
+			global::valsafen.spooler.Variable_set.j4n__ctorVariable_set11 = @__env.GetMethodID(global::valsafen.spooler.Variable_set.staticClass, "<init>", "(Lvalsafen/spooler/Invoker;)V");
 		}
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Bean;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Bean;")]
 		public virtual global::valsafen.spooler.Bean toBean()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
@@ -104,7 +104,7 @@ namespace valsafen.spooler
 				return __env.CallIntMethod(this, global::valsafen.spooler.Variable_set.j4n_count2);
 			}
 		}
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Variable_set;)V")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Variable_set;)V")]
 		public virtual void merge(global::valsafen.spooler.Variable_set par0)
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;

@@ -41,11 +41,11 @@ namespace valsafen.spooler
 			// The ids are resolved against the Java bean class; a Variable_set id cannot be used
 			// on a bean object because the two classes differ.
 			global::valsafen.spooler.Variable_setBean.staticClass = @__class;
-			global::valsafen.spooler.Variable_setBean.j4n_getDelegate0 = @__env.GetMethodID(global::valsafen.spooler.Variable_setBean.staticClass, "getDelegate", "()Lsos/spooler/HasBean;");
+			global::valsafen.spooler.Variable_setBean.j4n_getDelegate0 = @__env.GetMethodID(global::valsafen.spooler.Variable_setBean.staticClass, "getDelegate", "()Lvalsafen/spooler/HasBean;");
 			global::valsafen.spooler.Variable_setBean.j4n_value1 = @__env.GetMethodID(global::valsafen.spooler.Variable_setBean.staticClass, "value", "(Ljava/lang/String;)Ljava/lang/String;");
 			// merge takes a Variable_setBean here, not a Variable_set, so the two proxy families
 			// cannot be mixed in one merge call.
-			global::valsafen.spooler.Variable_setBean.j4n_merge2 = @__env.GetMethodID(global::valsafen.spooler.Variable_setBean.staticClass, "merge", "(Lsos/spooler/Variable_setBean;)V");
+			global::valsafen.spooler.Variable_setBean.j4n_merge2 = @__env.GetMethodID(global::valsafen.spooler.Variable_setBean.staticClass, "merge", "(Lvalsafen/spooler/Variable_setBean;)V");
 			global::valsafen.spooler.Variable_setBean.j4n_getCount3 = @__env.GetMethodID(global::valsafen.spooler.Variable_setBean.staticClass, "getCount", "()I");
 			global::valsafen.spooler.Variable_setBean.j4n_getXml4 = @__env.GetMethodID(global::valsafen.spooler.Variable_setBean.staticClass, "getXml", "()Ljava/lang/String;");
 			global::valsafen.spooler.Variable_setBean.j4n_setXml5 = @__env.GetMethodID(global::valsafen.spooler.Variable_setBean.staticClass, "setXml", "(Ljava/lang/String;)V");
@@ -55,7 +55,7 @@ namespace valsafen.spooler
 			global::valsafen.spooler.Variable_setBean.j4n_substitute9 = @__env.GetMethodID(global::valsafen.spooler.Variable_setBean.staticClass, "substitute", "(Ljava/lang/String;)Ljava/lang/String;");
 			global::valsafen.spooler.Variable_setBean.j4n_getNames10 = @__env.GetMethodID(global::valsafen.spooler.Variable_setBean.staticClass, "getNames", "()Ljava/lang/String;");
 		}
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/HasBean;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/HasBean;")]
 		public virtual global::valsafen.spooler.HasBean getDelegate()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
@@ -73,7 +73,7 @@ namespace valsafen.spooler
 				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_setBean.j4n_value1, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
 			}
 		}
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Variable_setBean;)V")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Variable_setBean;)V")]
 		public virtual void merge(global::valsafen.spooler.Variable_setBean par0)
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;

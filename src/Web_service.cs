@@ -15,7 +15,7 @@ namespace valsafen.spooler
 		internal static global::net.sf.jni4net.jni.MethodId j4n_params2;
 		internal static global::net.sf.jni4net.jni.MethodId j4n_forward_xslt_stylesheet_path3;
 		internal static global::net.sf.jni4net.jni.MethodId j4n__ctorWeb_service4;
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Invoker;)V")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
 		public Web_service(global::valsafen.spooler.Invoker par0)
 			: base(((global::net.sf.jni4net.jni.JNIEnv)null))
 		{
@@ -44,13 +44,13 @@ namespace valsafen.spooler
 			// Each id must match the Java class exactly; a mismatch fails when the class is
 			// registered.
 			global::valsafen.spooler.Web_service.staticClass = @__class;
-			global::valsafen.spooler.Web_service.j4n_toBean0 = @__env.GetMethodID(global::valsafen.spooler.Web_service.staticClass, "toBean", "()Lsos/spooler/Bean;");
+			global::valsafen.spooler.Web_service.j4n_toBean0 = @__env.GetMethodID(global::valsafen.spooler.Web_service.staticClass, "toBean", "()Lvalsafen/spooler/Bean;");
 			global::valsafen.spooler.Web_service.j4n_name1 = @__env.GetMethodID(global::valsafen.spooler.Web_service.staticClass, "name", "()Ljava/lang/String;");
-			global::valsafen.spooler.Web_service.j4n_params2 = @__env.GetMethodID(global::valsafen.spooler.Web_service.staticClass, "params", "()Lsos/spooler/Variable_set;");
+			global::valsafen.spooler.Web_service.j4n_params2 = @__env.GetMethodID(global::valsafen.spooler.Web_service.staticClass, "params", "()Lvalsafen/spooler/Variable_set;");
 			global::valsafen.spooler.Web_service.j4n_forward_xslt_stylesheet_path3 = @__env.GetMethodID(global::valsafen.spooler.Web_service.staticClass, "forward_xslt_stylesheet_path", "()Ljava/lang/String;");
-			global::valsafen.spooler.Web_service.j4n__ctorWeb_service4 = @__env.GetMethodID(global::valsafen.spooler.Web_service.staticClass, "<init>", "(Lsos/spooler/Invoker;)V");
+			global::valsafen.spooler.Web_service.j4n__ctorWeb_service4 = @__env.GetMethodID(global::valsafen.spooler.Web_service.staticClass, "<init>", "(Lvalsafen/spooler/Invoker;)V");
 		}
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Bean;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Bean;")]
 		public virtual global::valsafen.spooler.Bean toBean()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
@@ -68,7 +68,7 @@ namespace valsafen.spooler
 				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Web_service.j4n_name1));
 			}
 		}
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Variable_set;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Variable_set;")]
 		public virtual global::valsafen.spooler.Variable_set @params()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;

@@ -33,13 +33,13 @@ namespace valsafen.spooler
 			// Method ids are resolved once, when the class is registered; calls before that have
 			// no valid ids.
 			global::valsafen.spooler.Web_serviceBean.staticClass = @__class;
-			global::valsafen.spooler.Web_serviceBean.j4n_getDelegate0 = @__env.GetMethodID(global::valsafen.spooler.Web_serviceBean.staticClass, "getDelegate", "()Lsos/spooler/HasBean;");
+			global::valsafen.spooler.Web_serviceBean.j4n_getDelegate0 = @__env.GetMethodID(global::valsafen.spooler.Web_serviceBean.staticClass, "getDelegate", "()Lvalsafen/spooler/HasBean;");
 			global::valsafen.spooler.Web_serviceBean.j4n_getName1 = @__env.GetMethodID(global::valsafen.spooler.Web_serviceBean.staticClass, "getName", "()Ljava/lang/String;");
 			// getParams returns a Variable_setBean, not a Variable_set, matching the bean family.
-			global::valsafen.spooler.Web_serviceBean.j4n_getParams2 = @__env.GetMethodID(global::valsafen.spooler.Web_serviceBean.staticClass, "getParams", "()Lsos/spooler/Variable_setBean;");
+			global::valsafen.spooler.Web_serviceBean.j4n_getParams2 = @__env.GetMethodID(global::valsafen.spooler.Web_serviceBean.staticClass, "getParams", "()Lvalsafen/spooler/Variable_setBean;");
 			global::valsafen.spooler.Web_serviceBean.j4n_getForward_xslt_stylesheet_path3 = @__env.GetMethodID(global::valsafen.spooler.Web_serviceBean.staticClass, "getForward_xslt_stylesheet_path", "()Ljava/lang/String;");
 		}
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/HasBean;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/HasBean;")]
 		public virtual global::valsafen.spooler.HasBean getDelegate()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
@@ -56,7 +56,7 @@ namespace valsafen.spooler
 				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Web_serviceBean.j4n_getName1));
 			}
 		}
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Variable_setBean;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Variable_setBean;")]
 		public virtual global::valsafen.spooler.Variable_setBean getParams()
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;

@@ -35,7 +35,7 @@ namespace valsafen.spooler
         /// The attribute text must match the Java constructor's JNI descriptor exactly, because
         /// jni4net uses it to pair this member with its Java counterpart.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Invoker;)V")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
         public Web_service_operation(global::valsafen.spooler.Invoker par0) : 
                 base(((global::net.sf.jni4net.jni.JNIEnv)(null)))
         {
@@ -76,15 +76,15 @@ namespace valsafen.spooler
         private static void InitJNI(global::net.sf.jni4net.jni.JNIEnv @__env, global::java.lang.Class @__class)
         {
             staticClass = @__class;
-            j4n_toBean0 = @__env.GetMethodID(staticClass, "toBean", "()Lsos/spooler/Bean;");
-            j4n_web_service1 = @__env.GetMethodID(staticClass, "web_service", "()Lsos/spooler/Web_service;");
-            j4n_response2 = @__env.GetMethodID(staticClass, "response", "()Lsos/spooler/Web_service_response;");
-            j4n_request3 = @__env.GetMethodID(staticClass, "request", "()Lsos/spooler/Web_service_request;");
+            j4n_toBean0 = @__env.GetMethodID(staticClass, "toBean", "()Lvalsafen/spooler/Bean;");
+            j4n_web_service1 = @__env.GetMethodID(staticClass, "web_service", "()Lvalsafen/spooler/Web_service;");
+            j4n_response2 = @__env.GetMethodID(staticClass, "response", "()Lvalsafen/spooler/Web_service_response;");
+            j4n_request3 = @__env.GetMethodID(staticClass, "request", "()Lvalsafen/spooler/Web_service_request;");
             j4n_peer_hostname4 = @__env.GetMethodID(staticClass, "peer_hostname", "()Ljava/lang/String;");
             j4n_peer_ip5 = @__env.GetMethodID(staticClass, "peer_ip", "()Ljava/lang/String;");
             // "<init>" is the JNI name for a constructor. This ID is used only by the public
             // constructor.
-            j4n__ctorWeb_service_operation6 = @__env.GetMethodID(staticClass, "<init>", "(Lsos/spooler/Invoker;)V");
+            j4n__ctorWeb_service_operation6 = @__env.GetMethodID(staticClass, "<init>", "(Lvalsafen/spooler/Invoker;)V");
         }
         
         /// <summary>
@@ -92,7 +92,7 @@ namespace valsafen.spooler
         /// proxy from the object's actual Java class, so callers can cast the result to the
         /// concrete bean type.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Bean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Bean;")]
         public virtual global::valsafen.spooler.Bean toBean()
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
@@ -104,7 +104,7 @@ namespace valsafen.spooler
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Web_service;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Web_service;")]
         public virtual global::valsafen.spooler.Web_service web_service()
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
@@ -116,7 +116,7 @@ namespace valsafen.spooler
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Web_service_response;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Web_service_response;")]
         public virtual global::valsafen.spooler.Web_service_response response()
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
@@ -126,7 +126,7 @@ namespace valsafen.spooler
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Web_service_request;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Web_service_request;")]
         public virtual global::valsafen.spooler.Web_service_request request()
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;

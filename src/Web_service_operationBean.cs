@@ -52,10 +52,10 @@ namespace valsafen.spooler
         private static void InitJNI(global::net.sf.jni4net.jni.JNIEnv @__env, global::java.lang.Class @__class)
         {
             staticClass = @__class;
-            j4n_getDelegate0 = @__env.GetMethodID(staticClass, "getDelegate", "()Lsos/spooler/HasBean;");
-            j4n_getWeb_service1 = @__env.GetMethodID(staticClass, "getWeb_service", "()Lsos/spooler/Web_serviceBean;");
-            j4n_getResponse2 = @__env.GetMethodID(staticClass, "getResponse", "()Lsos/spooler/Web_service_responseBean;");
-            j4n_getRequest3 = @__env.GetMethodID(staticClass, "getRequest", "()Lsos/spooler/Web_service_requestBean;");
+            j4n_getDelegate0 = @__env.GetMethodID(staticClass, "getDelegate", "()Lvalsafen/spooler/HasBean;");
+            j4n_getWeb_service1 = @__env.GetMethodID(staticClass, "getWeb_service", "()Lvalsafen/spooler/Web_serviceBean;");
+            j4n_getResponse2 = @__env.GetMethodID(staticClass, "getResponse", "()Lvalsafen/spooler/Web_service_responseBean;");
+            j4n_getRequest3 = @__env.GetMethodID(staticClass, "getRequest", "()Lvalsafen/spooler/Web_service_requestBean;");
             j4n_getPeer_hostname4 = @__env.GetMethodID(staticClass, "getPeer_hostname", "()Ljava/lang/String;");
             j4n_getPeer_ip5 = @__env.GetMethodID(staticClass, "getPeer_ip", "()Ljava/lang/String;");
         }
@@ -64,7 +64,7 @@ namespace valsafen.spooler
         /// Returns the object this bean was made from. FullJ2C resolves the actual proxy class
         /// behind the HasBean interface, so the result can be cast to Web_service_operation.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/HasBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/HasBean;")]
         public virtual global::valsafen.spooler.HasBean getDelegate()
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
@@ -78,7 +78,7 @@ namespace valsafen.spooler
         /// Returns the service as a bean, not as the Web_service proxy, so callers stay within the
         /// bean-style API.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Web_serviceBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Web_serviceBean;")]
         public virtual global::valsafen.spooler.Web_serviceBean getWeb_service()
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
@@ -88,7 +88,7 @@ namespace valsafen.spooler
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Web_service_responseBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Web_service_responseBean;")]
         public virtual global::valsafen.spooler.Web_service_responseBean getResponse()
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
@@ -98,7 +98,7 @@ namespace valsafen.spooler
             }
         }
         
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Web_service_requestBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Web_service_requestBean;")]
         public virtual global::valsafen.spooler.Web_service_requestBean getRequest()
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;

@@ -37,7 +37,7 @@ namespace valsafen.spooler
         /// The attribute text must match the Java constructor's descriptor, because jni4net uses it
         /// to pair the two.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Invoker;)V")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
         public Web_service_request(global::valsafen.spooler.Invoker par0) : 
                 base(((global::net.sf.jni4net.jni.JNIEnv)(null)))
         {
@@ -73,21 +73,21 @@ namespace valsafen.spooler
         private static void InitJNI(global::net.sf.jni4net.jni.JNIEnv @__env, global::java.lang.Class @__class)
         {
             staticClass = @__class;
-            j4n_toBean0 = @__env.GetMethodID(staticClass, "toBean", "()Lsos/spooler/Bean;");
+            j4n_toBean0 = @__env.GetMethodID(staticClass, "toBean", "()Lvalsafen/spooler/Bean;");
             j4n_url1 = @__env.GetMethodID(staticClass, "url", "()Ljava/lang/String;");
             j4n_content_type2 = @__env.GetMethodID(staticClass, "content_type", "()Ljava/lang/String;");
             j4n_header3 = @__env.GetMethodID(staticClass, "header", "(Ljava/lang/String;)Ljava/lang/String;");
             j4n_charset_name4 = @__env.GetMethodID(staticClass, "charset_name", "()Ljava/lang/String;");
             j4n_string_content5 = @__env.GetMethodID(staticClass, "string_content", "()Ljava/lang/String;");
             j4n_binary_content6 = @__env.GetMethodID(staticClass, "binary_content", "()[B");
-            j4n__ctorWeb_service_request7 = @__env.GetMethodID(staticClass, "<init>", "(Lsos/spooler/Invoker;)V");
+            j4n__ctorWeb_service_request7 = @__env.GetMethodID(staticClass, "<init>", "(Lvalsafen/spooler/Invoker;)V");
         }
         
         /// <summary>
         /// FullJ2C resolves the actual bean class behind the Bean interface, so the result can be
         /// cast to Web_service_requestBean.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Bean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Bean;")]
         public virtual global::valsafen.spooler.Bean toBean()
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;

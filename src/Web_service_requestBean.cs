@@ -54,7 +54,7 @@ namespace valsafen.spooler
         private static void InitJNI(global::net.sf.jni4net.jni.JNIEnv @__env, global::java.lang.Class @__class)
         {
             staticClass = @__class;
-            j4n_getDelegate0 = @__env.GetMethodID(staticClass, "getDelegate", "()Lsos/spooler/HasBean;");
+            j4n_getDelegate0 = @__env.GetMethodID(staticClass, "getDelegate", "()Lvalsafen/spooler/HasBean;");
             j4n_getString_content1 = @__env.GetMethodID(staticClass, "getString_content", "()Ljava/lang/String;");
             j4n_getBinary_content2 = @__env.GetMethodID(staticClass, "getBinary_content", "()[B");
             j4n_header3 = @__env.GetMethodID(staticClass, "header", "(Ljava/lang/String;)Ljava/lang/String;");
@@ -67,7 +67,7 @@ namespace valsafen.spooler
         /// FullJ2C resolves the actual class behind HasBean, so the result can be cast back to
         /// Web_service_request.
         /// </summary>
-        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/HasBean;")]
+        [global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/HasBean;")]
         public virtual global::valsafen.spooler.HasBean getDelegate()
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;

@@ -7,6 +7,14 @@ using net.sf.jni4net.utils;
 namespace valsafen.spooler
 {
     /// <summary>
+    /// Gives access to the Java class handle for the job proxy. It is null until InitJNI has run
+    /// for __IJob_impl.
+    /// </summary>
+    public class IJob_impl_
+    {
+        public static global::java.lang.Class _class { get { return global::valsafen.spooler.__IJob_impl.staticClass; } }
+    }
+    /// <summary>
     /// Proxy that lets .NET code call a Java object implementing the job interface, and lets Java
     /// call back into a .NET implementation. The attributes tie the interface to this proxy and to
     /// the IJob_impl_ holder class that exposes the Java class handle.
@@ -54,7 +62,7 @@ namespace valsafen.spooler
             // The four arguments are Java types in the valsafen/spooler package even though the
             // .NET parameters are in valsafen.spooler, so the string has to follow the Java names,
             // not the .NET ones.
-            j4n_initializeSpoolerVariables0 = @__env.GetMethodID(staticClass, "initializeSpoolerVariables", "(Lsos/spooler/Log;Lsos/spooler/Spooler;Lsos/spooler/Job;Lsos/spooler/Task;)V");
+            j4n_initializeSpoolerVariables0 = @__env.GetMethodID(staticClass, "initializeSpoolerVariables", "(Lvalsafen/spooler/Log;Lvalsafen/spooler/Spooler;Lvalsafen/spooler/Job;Lvalsafen/spooler/Task;)V");
             j4n_spooler_exit1 = @__env.GetMethodID(staticClass, "spooler_exit", "()V");
             j4n_spooler_init2 = @__env.GetMethodID(staticClass, "spooler_init", "()Z");
             j4n_spooler_open3 = @__env.GetMethodID(staticClass, "spooler_open", "()Z");
@@ -154,7 +162,7 @@ return @__env.CallBooleanMethod(this, @j4n_spooler_process5);
  Type @__type = typeof(__IJob_impl);
  return new System.Collections.Generic.List<JNINativeMethod>
  {
- global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "initializeSpoolerVariables", "initializeSpoolerVariables0", "(Lsos/spooler/Log;Lsos/spooler/Spooler;Lsos/spooler/Job;Lsos/spooler/Task;)V"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_exit", "spooler_exit1", "()V"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_init", "spooler_init2", "()Z"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_open", "spooler_open3", "()Z"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_close", "spooler_close4", "()V"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_process", "spooler_process5", "()Z"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_on_error", "spooler_on_error6", "()V"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_on_success", "spooler_on_success7", "()V")
+ global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "initializeSpoolerVariables", "initializeSpoolerVariables0", "(Lvalsafen/spooler/Log;Lvalsafen/spooler/Spooler;Lvalsafen/spooler/Job;Lvalsafen/spooler/Task;)V"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_exit", "spooler_exit1", "()V"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_init", "spooler_init2", "()Z"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_open", "spooler_open3", "()Z"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_close", "spooler_close4", "()V"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_process", "spooler_process5", "()Z"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_on_error", "spooler_on_error6", "()V"),global::net.sf.jni4net.jni.JNINativeMethod.Create(@__type, "spooler_on_success", "spooler_on_success7", "()V")
  };
  }
 

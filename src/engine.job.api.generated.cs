@@ -65,7 +65,7 @@ namespace valsafen.spooler {
 		/// </summary>
 		internal static global::net.sf.jni4net.jni.MethodId j4n__ctorSubprocess25;
 		
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute(@"(Lsos/spooler/Invoker;)V")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute(@"(Lvalsafen/spooler/Invoker;)V")]
 		public Subprocess(global::valsafen.spooler.Invoker par0) : 
 				base(((global::net.sf.jni4net.jni.JNIEnv)(null))) {
 			// The base constructor was passed a null JNIEnv, so this constructor gets the calling
@@ -106,14 +106,14 @@ namespace valsafen.spooler {
 		/// </summary>
 		private static void InitJNI(global::net.sf.jni4net.jni.JNIEnv @__env, java.lang.Class clazz) {
 			global::valsafen.spooler.Subprocess.staticClass = clazz;
-			global::valsafen.spooler.Subprocess.j4n_toBean0 = @__env.GetMethodID(global::valsafen.spooler.Subprocess.staticClass, "toBean", "()Lsos/spooler/Bean;");
+			global::valsafen.spooler.Subprocess.j4n_toBean0 = @__env.GetMethodID(global::valsafen.spooler.Subprocess.staticClass, "toBean", "()Lvalsafen/spooler/Bean;");
 			global::valsafen.spooler.Subprocess.j4n_priority1 = @__env.GetMethodID(global::valsafen.spooler.Subprocess.staticClass, "priority", "()I");
 			// The two start overloads differ only in signature: one takes a string array and the
 			// other a single string.
 			global::valsafen.spooler.Subprocess.j4n_start2 = @__env.GetMethodID(global::valsafen.spooler.Subprocess.staticClass, "start", "([Ljava/lang/String;)V");
 			global::valsafen.spooler.Subprocess.j4n_start3 = @__env.GetMethodID(global::valsafen.spooler.Subprocess.staticClass, "start", "(Ljava/lang/String;)V");
 			global::valsafen.spooler.Subprocess.j4n_close4 = @__env.GetMethodID(global::valsafen.spooler.Subprocess.staticClass, "close", "()V");
-			global::valsafen.spooler.Subprocess.j4n_env5 = @__env.GetMethodID(global::valsafen.spooler.Subprocess.staticClass, "env", "()Lsos/spooler/Variable_set;");
+			global::valsafen.spooler.Subprocess.j4n_env5 = @__env.GetMethodID(global::valsafen.spooler.Subprocess.staticClass, "env", "()Lvalsafen/spooler/Variable_set;");
 			global::valsafen.spooler.Subprocess.j4n_pid6 = @__env.GetMethodID(global::valsafen.spooler.Subprocess.staticClass, "pid", "()I");
 			global::valsafen.spooler.Subprocess.j4n_terminated7 = @__env.GetMethodID(global::valsafen.spooler.Subprocess.staticClass, "terminated", "()Z");
 			global::valsafen.spooler.Subprocess.j4n_exit_code8 = @__env.GetMethodID(global::valsafen.spooler.Subprocess.staticClass, "exit_code", "()I");
@@ -139,10 +139,10 @@ namespace valsafen.spooler {
 			global::valsafen.spooler.Subprocess.j4n_own_process_group24 = @__env.GetMethodID(global::valsafen.spooler.Subprocess.staticClass, "own_process_group", "()Z");
 			// "<init>" is the JNI name for a constructor. This ID is used only by the public
 			// constructor, which passes it to NewObject.
-			global::valsafen.spooler.Subprocess.j4n__ctorSubprocess25 = @__env.GetMethodID(global::valsafen.spooler.Subprocess.staticClass, "<init>", "(Lsos/spooler/Invoker;)V");
+			global::valsafen.spooler.Subprocess.j4n__ctorSubprocess25 = @__env.GetMethodID(global::valsafen.spooler.Subprocess.staticClass, "<init>", "(Lvalsafen/spooler/Invoker;)V");
 		}
 		
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lsos/spooler/Bean;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lvalsafen/spooler/Bean;")]
 		public virtual global::valsafen.spooler.Bean toBean() {
 			// Every instance method follows one pattern: take this proxy's JNIEnv, open a local
 			// frame, and call the cached method ID on the Java object. That frame releases the
@@ -189,7 +189,7 @@ namespace valsafen.spooler {
 			}
 		}
 		
-		[global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lsos/spooler/Variable_set;")]
+		[global::net.sf.jni4net.attributes.JavaMethodAttribute(@"()Lvalsafen/spooler/Variable_set;")]
 		public virtual global::valsafen.spooler.Variable_set env() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {

@@ -71,7 +71,7 @@ namespace valsafen.spooler {
             // Each MethodId is looked up by Java name plus JNI descriptor, and both must match the
             // Java method exactly. A mismatch fails the lookup, and the wrapper that uses that id
             // then fails at call time, not at load.
-            global::valsafen.spooler.LogBean.j4n_getDelegate0 = __env.GetMethodID(global::valsafen.spooler.LogBean.staticClass, "getDelegate", "()Lsos/spooler/HasBean;");
+            global::valsafen.spooler.LogBean.j4n_getDelegate0 = __env.GetMethodID(global::valsafen.spooler.LogBean.staticClass, "getDelegate", "()Lvalsafen/spooler/HasBean;");
             global::valsafen.spooler.LogBean.j4n_log1 = __env.GetMethodID(global::valsafen.spooler.LogBean.staticClass, "log", "(ILjava/lang/String;)V");
             global::valsafen.spooler.LogBean.j4n_debug2 = __env.GetMethodID(global::valsafen.spooler.LogBean.staticClass, "debug", "(Ljava/lang/String;)V");
             global::valsafen.spooler.LogBean.j4n_error3 = __env.GetMethodID(global::valsafen.spooler.LogBean.staticClass, "error", "(Ljava/lang/String;)V");
@@ -82,7 +82,7 @@ namespace valsafen.spooler {
             global::valsafen.spooler.LogBean.j4n_setMail_on_process8 = __env.GetMethodID(global::valsafen.spooler.LogBean.staticClass, "setMail_on_process", "(I)V");
             global::valsafen.spooler.LogBean.j4n_getMail_on_process9 = __env.GetMethodID(global::valsafen.spooler.LogBean.staticClass, "getMail_on_process", "()I");
             global::valsafen.spooler.LogBean.j4n_getLast_error_line10 = __env.GetMethodID(global::valsafen.spooler.LogBean.staticClass, "getLast_error_line", "()Ljava/lang/String;");
-            global::valsafen.spooler.LogBean.j4n_getMail11 = __env.GetMethodID(global::valsafen.spooler.LogBean.staticClass, "getMail", "()Lsos/spooler/MailBean;");
+            global::valsafen.spooler.LogBean.j4n_getMail11 = __env.GetMethodID(global::valsafen.spooler.LogBean.staticClass, "getMail", "()Lvalsafen/spooler/MailBean;");
             global::valsafen.spooler.LogBean.j4n_warn12 = __env.GetMethodID(global::valsafen.spooler.LogBean.staticClass, "warn", "(Ljava/lang/String;)V");
             global::valsafen.spooler.LogBean.j4n_info13 = __env.GetMethodID(global::valsafen.spooler.LogBean.staticClass, "info", "(Ljava/lang/String;)V");
             global::valsafen.spooler.LogBean.j4n_debug114 = __env.GetMethodID(global::valsafen.spooler.LogBean.staticClass, "debug1", "(Ljava/lang/String;)V");
@@ -116,7 +116,7 @@ namespace valsafen.spooler {
         /// <summary>
         /// <para></para><para><para>public valsafen.spooler.HasBean getDelegate();</para></para><para></para>
         /// </summary>
-        [net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/HasBean;")]
+        [net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/HasBean;")]
         public virtual global::valsafen.spooler.HasBean getDelegate() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             // Opens a JNI local reference frame, and every local reference made inside it is
@@ -245,7 +245,7 @@ namespace valsafen.spooler {
         /// <summary>
         /// <para></para><para><para>public valsafen.spooler.MailBean getMail();</para></para><para></para>
         /// </summary>
-        [net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/MailBean;")]
+        [net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/MailBean;")]
         public virtual global::valsafen.spooler.MailBean getMail() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {

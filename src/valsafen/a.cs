@@ -11,7 +11,7 @@ namespace valsafen {
             
             internal static net.sf.jni4net.jni.MethodId j4n__ctorOrder_queue3;
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Invoker;)V")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
             public Order_queue(Invoker par0) : 
                     base(((net.sf.jni4net.jni.JNIEnv)(null))) {
                 // Uses the current thread's environment because a new instance has no Env of its
@@ -54,13 +54,13 @@ namespace valsafen {
             /// </summary>
             private static void InitJNI(net.sf.jni4net.jni.JNIEnv @__env, java.lang.Class @__class) {
                 staticClass = @__class;
-                j4n_toBean0 = @__env.GetMethodID(staticClass, "toBean", "()Lsos/spooler/Bean;");
+                j4n_toBean0 = @__env.GetMethodID(staticClass, "toBean", "()Lvalsafen/spooler/Bean;");
                 j4n_length1 = @__env.GetMethodID(staticClass, "length", "()I");
-                j4n_add_order2 = @__env.GetMethodID(staticClass, "add_order", "(Lsos/spooler/Order;)Lsos/spooler/Order;");
-                j4n__ctorOrder_queue3 = @__env.GetMethodID(staticClass, "<init>", "(Lsos/spooler/Invoker;)V");
+                j4n_add_order2 = @__env.GetMethodID(staticClass, "add_order", "(Lvalsafen/spooler/Order;)Lvalsafen/spooler/Order;");
+                j4n__ctorOrder_queue3 = @__env.GetMethodID(staticClass, "<init>", "(Lvalsafen/spooler/Invoker;)V");
             }
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Bean;")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Bean;")]
             public virtual Bean toBean() {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 // The result is converted to a .NET proxy inside the frame, before its local
@@ -82,7 +82,7 @@ namespace valsafen {
                 }
             }
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Order;)Lsos/spooler/Order;")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Order;)Lvalsafen/spooler/Order;")]
             public virtual Order add_order(Order par0) {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -113,7 +113,7 @@ namespace valsafen {
             
             internal static net.sf.jni4net.jni.MethodId j4n__ctorOrder_queueBean3;
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Order_queue;)V")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Order_queue;)V")]
             public Order_queueBean(Order_queue par0) : 
                     base(((net.sf.jni4net.jni.JNIEnv)(null))) {
                 net.sf.jni4net.jni.JNIEnv @__env = net.sf.jni4net.jni.JNIEnv.ThreadEnv;
@@ -139,13 +139,13 @@ namespace valsafen {
             /// </summary>
             private static void InitJNI(net.sf.jni4net.jni.JNIEnv @__env, java.lang.Class @__class) {
                 staticClass = @__class;
-                j4n_getDelegate0 = @__env.GetMethodID(staticClass, "getDelegate", "()Lsos/spooler/HasBean;");
+                j4n_getDelegate0 = @__env.GetMethodID(staticClass, "getDelegate", "()Lvalsafen/spooler/HasBean;");
                 j4n_getLength1 = @__env.GetMethodID(staticClass, "getLength", "()I");
-                j4n_add_order2 = @__env.GetMethodID(staticClass, "add_order", "(Lsos/spooler/OrderBean;)Lsos/spooler/OrderBean;");
-                j4n__ctorOrder_queueBean3 = @__env.GetMethodID(staticClass, "<init>", "(Lsos/spooler/Order_queue;)V");
+                j4n_add_order2 = @__env.GetMethodID(staticClass, "add_order", "(Lvalsafen/spooler/OrderBean;)Lvalsafen/spooler/OrderBean;");
+                j4n__ctorOrder_queueBean3 = @__env.GetMethodID(staticClass, "<init>", "(Lvalsafen/spooler/Order_queue;)V");
             }
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/HasBean;")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/HasBean;")]
             public virtual HasBean getDelegate() {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -163,7 +163,7 @@ namespace valsafen {
                 }
             }
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/OrderBean;)Lsos/spooler/OrderBean;")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/OrderBean;)Lvalsafen/spooler/OrderBean;")]
             public virtual OrderBean add_order(OrderBean par0) {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -200,7 +200,7 @@ namespace valsafen {
             
             internal static net.sf.jni4net.jni.MethodId j4n__ctorProcess_class8;
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Invoker;)V")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
             public Process_class(Invoker par0) : 
                     base(((net.sf.jni4net.jni.JNIEnv)(null))) {
                 net.sf.jni4net.jni.JNIEnv @__env = net.sf.jni4net.jni.JNIEnv.ThreadEnv;
@@ -227,7 +227,7 @@ namespace valsafen {
             /// </summary>
             private static void InitJNI(net.sf.jni4net.jni.JNIEnv @__env, java.lang.Class @__class) {
                 staticClass = @__class;
-                j4n_toBean0 = @__env.GetMethodID(staticClass, "toBean", "()Lsos/spooler/Bean;");
+                j4n_toBean0 = @__env.GetMethodID(staticClass, "toBean", "()Lvalsafen/spooler/Bean;");
                 j4n_name1 = @__env.GetMethodID(staticClass, "name", "()Ljava/lang/String;");
                 j4n_remove2 = @__env.GetMethodID(staticClass, "remove", "()V");
                 j4n_set_name3 = @__env.GetMethodID(staticClass, "set_name", "(Ljava/lang/String;)V");
@@ -235,10 +235,10 @@ namespace valsafen {
                 j4n_set_max_processes5 = @__env.GetMethodID(staticClass, "set_max_processes", "(I)V");
                 j4n_remote_scheduler6 = @__env.GetMethodID(staticClass, "remote_scheduler", "()Ljava/lang/String;");
                 j4n_max_processes7 = @__env.GetMethodID(staticClass, "max_processes", "()I");
-                j4n__ctorProcess_class8 = @__env.GetMethodID(staticClass, "<init>", "(Lsos/spooler/Invoker;)V");
+                j4n__ctorProcess_class8 = @__env.GetMethodID(staticClass, "<init>", "(Lvalsafen/spooler/Invoker;)V");
             }
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Bean;")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Bean;")]
             public virtual Bean toBean() {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -357,7 +357,7 @@ namespace valsafen {
             /// </summary>
             private static void InitJNI(net.sf.jni4net.jni.JNIEnv @__env, java.lang.Class @__class) {
                 staticClass = @__class;
-                j4n_getDelegate0 = @__env.GetMethodID(staticClass, "getDelegate", "()Lsos/spooler/HasBean;");
+                j4n_getDelegate0 = @__env.GetMethodID(staticClass, "getDelegate", "()Lvalsafen/spooler/HasBean;");
                 j4n_remove1 = @__env.GetMethodID(staticClass, "remove", "()V");
                 j4n_getName2 = @__env.GetMethodID(staticClass, "getName", "()Ljava/lang/String;");
                 j4n_setName3 = @__env.GetMethodID(staticClass, "setName", "(Ljava/lang/String;)V");
@@ -369,7 +369,7 @@ namespace valsafen {
                 j4n_getMax_processes7 = @__env.GetMethodID(staticClass, "getMax_processes", "()I");
             }
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/HasBean;")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/HasBean;")]
             public virtual HasBean getDelegate() {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -458,7 +458,7 @@ namespace valsafen {
             
             internal static net.sf.jni4net.jni.MethodId j4n__ctorProcess_classes5;
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Invoker;)V")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
             public Process_classes(Invoker par0) : 
                     base(((net.sf.jni4net.jni.JNIEnv)(null))) {
                 net.sf.jni4net.jni.JNIEnv @__env = net.sf.jni4net.jni.JNIEnv.ThreadEnv;
@@ -480,20 +480,20 @@ namespace valsafen {
             
             private static void InitJNI(net.sf.jni4net.jni.JNIEnv @__env, java.lang.Class @__class) {
                 staticClass = @__class;
-                j4n_toBean0 = @__env.GetMethodID(staticClass, "toBean", "()Lsos/spooler/Bean;");
+                j4n_toBean0 = @__env.GetMethodID(staticClass, "toBean", "()Lvalsafen/spooler/Bean;");
                 // process_class and process_class_or_null have identical signatures and differ
                 // only in the Java method called. Any difference in how a missing name is handled
                 // lies on the Java side.
-                j4n_process_class1 = @__env.GetMethodID(staticClass, "process_class", "(Ljava/lang/String;)Lsos/spooler/Process_class;");
-                j4n_process_class_or_null2 = @__env.GetMethodID(staticClass, "process_class_or_null", "(Ljava/lang/String;)Lsos/spooler/Process_class;");
+                j4n_process_class1 = @__env.GetMethodID(staticClass, "process_class", "(Ljava/lang/String;)Lvalsafen/spooler/Process_class;");
+                j4n_process_class_or_null2 = @__env.GetMethodID(staticClass, "process_class_or_null", "(Ljava/lang/String;)Lvalsafen/spooler/Process_class;");
                 // create_process_class takes no arguments. The result is a new Java object, which
                 // add_process_class can then register.
-                j4n_create_process_class3 = @__env.GetMethodID(staticClass, "create_process_class", "()Lsos/spooler/Process_class;");
-                j4n_add_process_class4 = @__env.GetMethodID(staticClass, "add_process_class", "(Lsos/spooler/Process_class;)V");
-                j4n__ctorProcess_classes5 = @__env.GetMethodID(staticClass, "<init>", "(Lsos/spooler/Invoker;)V");
+                j4n_create_process_class3 = @__env.GetMethodID(staticClass, "create_process_class", "()Lvalsafen/spooler/Process_class;");
+                j4n_add_process_class4 = @__env.GetMethodID(staticClass, "add_process_class", "(Lvalsafen/spooler/Process_class;)V");
+                j4n__ctorProcess_classes5 = @__env.GetMethodID(staticClass, "<init>", "(Lvalsafen/spooler/Invoker;)V");
             }
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Bean;")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Bean;")]
             public virtual Bean toBean() {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -501,7 +501,7 @@ namespace valsafen {
                 }
             }
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lsos/spooler/Process_class;")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lvalsafen/spooler/Process_class;")]
             public virtual Process_class process_class(string par0) {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -512,7 +512,7 @@ namespace valsafen {
                 }
             }
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lsos/spooler/Process_class;")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)Lvalsafen/spooler/Process_class;")]
             public virtual Process_class process_class_or_null(string par0) {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
@@ -523,7 +523,7 @@ namespace valsafen {
                 }
             }
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("()Lsos/spooler/Process_class;")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Process_class;")]
             public virtual Process_class create_process_class() {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
@@ -531,7 +531,7 @@ namespace valsafen {
                 }
             }
             
-            [net.sf.jni4net.attributes.JavaMethodAttribute("(Lsos/spooler/Process_class;)V")]
+            [net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Process_class;)V")]
             public virtual void add_process_class(Process_class par0) {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using jvm;
+using net.sf.jni4net;
+using valsafen.spooler;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace valsafen.spooler.Tests
+{
+    /// <summary>
+    /// The example's setup: the JVM created, the assembly registered, a scheduler with a task.
+    /// </summary>
+    internal static class Host
+    {
+        static Host()
+        {
+            Bridge.CreateJVM(new BridgeSetup());
+            Bridge.RegisterAssembly(typeof(Spooler).Assembly);
+        }
+
+        public static Scheduler Scheduler()
+        {
+            return new Scheduler();
+        }
+
+        /// <summary>
+        /// Runs a job whose single spooler_process step does what the test asks, and gives the
+        /// job back with what it reached.
+        /// </summary>
+        public static TestJob Run(Action<TestJob> process, Scheduler scheduler = null)
+        {
+            TestJob job = new TestJob { Process = process };
+            job.Run = new TaskRun(scheduler ?? Scheduler(), "test_job");
+            job.Ok = job.Run.Run(job);
+            return job;
+        }
+    }
+
+    /// <summary>
+    /// A .NET job that records its steps and keeps the objects the scheduler hands it.
+    /// </summary>
+    internal class TestJob : IJob_impl
+    {
+        public readonly List<string> Steps = new List<string>();
+        public Action<TestJob> Process;
+        public Func<int, bool> ProcessAnswer = n => false;
+        public TaskRun Run;
+        public bool Ok;
+        public Log Log;
+        public Spooler Spooler;
+        public Job Job;
+        public Task Task;
+
+        public LogBean LogBean { get { return (LogBean)Log.toBean(); } }
+        public TaskBean TaskBean { get { return (TaskBean)Task.toBean(); } }
+
+        public void initializeSpoolerVariables(Log log, Spooler spooler, Job job, Task task)
+        {
+            Log = log;
+            Spooler = spooler;
+            Job = job;
+            Task = task;
+        }
+
+        public bool spooler_init() { Steps.Add("init"); return true; }
+
+        public bool spooler_open() { Steps.Add("open"); return true; }
+
+        public bool spooler_process()
+        {
+            Steps.Add("process");
+            if (Process != null) Process(this);
+            return ProcessAnswer(Steps.FindAll(s => s == "process").Count);
+        }
+
+        public void spooler_close() { Steps.Add("close"); }
+
+        public void spooler_on_success() { Steps.Add("success"); }
+
+        public void spooler_on_error() { Steps.Add("error"); }
+
+        public void spooler_exit() { Steps.Add("exit"); }
+    }
+}

@@ -83,4 +83,43 @@ namespace valsafen.spooler.Tests
 
         public void spooler_exit() { Steps.Add("exit"); }
     }
+
+    /// <summary>
+    /// A .NET invoker that records each call as name(args) and answers what the test gave for
+    /// that name.
+    /// </summary>
+    internal class RecordingInvoker : Invoker
+    {
+        public readonly List<string> Calls = new List<string>();
+        public readonly Dictionary<string, java.lang.Object> Answers = new Dictionary<string, java.lang.Object>();
+        public Exception Throw;
+
+        public java.lang.Object call(string name, java.lang.Object[] args)
+        {
+            Calls.Add(name + "(" + string.Join(", ", Array.ConvertAll(args, a => a == null ? "null" : a.ToString())) + ")");
+            if (Throw != null) throw Throw;
+            java.lang.Object answer;
+            return Answers.TryGetValue(name, out answer) ? answer : null;
+        }
+    }
+
+    /// <summary>
+    /// A .NET monitor that records its steps; its answers are the test's.
+    /// </summary>
+    internal class TestMonitor : IMonitor_impl
+    {
+        public string Steps = "";
+        public bool Before = true;
+        public Func<bool, bool> After = result => result;
+
+        public void initializeSpoolerVariables(Log log, Spooler spooler, Job job, Task task) { }
+
+        public bool spooler_task_before() { Steps += "task_before "; return Before; }
+
+        public void spooler_task_after() { Steps += "task_after"; }
+
+        public bool spooler_process_before() { Steps += "process_before "; return true; }
+
+        public bool spooler_process_after(bool result) { Steps += "process_after(" + result + ") "; return After(result); }
+    }
 }

@@ -89,12 +89,11 @@ namespace valsafen.spooler.Tests
         [Fact]
         public void AJavaObjectComesBackAsTheProxyOfItsOwnClass()
         {
-            TestJob job = Host.Run(j =>
+            TestJob job = Host.Check(j =>
             {
                 Order order = (Order)j.TaskBean.getOrder().getDelegate();
                 order.set_payload(new java.lang.String("payload"));
             });
-            Assert.True(job.Ok);
             Assert.IsType<SpoolerBean>(job.Spooler.toBean());
             Assert.IsType<Spooler>(((SpoolerBean)job.Spooler.toBean()).getDelegate());
             Order first = (Order)job.TaskBean.getOrder().getDelegate();

@@ -26,14 +26,25 @@ namespace valsafen.spooler.Tests
         }
 
         /// <summary>
-        /// Runs a job whose single spooler_process step does what the test asks, and gives the
-        /// job back with what it reached.
+        /// Runs a job whose single spooler_process step does what the test asks, on a task the
+        /// host set up, and gives the job back with what it reached.
         /// </summary>
-        public static TestJob Run(Action<TestJob> process, Scheduler scheduler = null)
+        public static TestJob Run(Action<TestJob> process, Scheduler scheduler = null, Action<TaskRun> setup = null)
         {
             TestJob job = new TestJob { Process = process };
             job.Run = new TaskRun(scheduler ?? Scheduler(), "test_job");
+            if (setup != null) setup(job.Run);
             job.Ok = job.Run.Run(job);
+            return job;
+        }
+
+        /// <summary>
+        /// Runs the step and fails with the task log when the step threw, an assertion too.
+        /// </summary>
+        public static TestJob Check(Action<TestJob> process, Scheduler scheduler = null, Action<TaskRun> setup = null)
+        {
+            TestJob job = Run(process, scheduler, setup);
+            Assert.True(job.Ok, string.Join(Environment.NewLine, job.Run.Log.Lines));
             return job;
         }
     }

@@ -63,14 +63,13 @@ namespace valsafen.spooler.Tests
             string variable = "set", lockName = "set";
             int port = -1;
             object processClass = "set";
-            TestJob job = Host.Run(j =>
+            TestJob job = Host.Check(j =>
             {
                 variable = j.Spooler.var("never_set");
                 port = j.Spooler.tcp_port();
                 lockName = j.Spooler.locks().lock_or_null("never_added") == null ? null : "found";
                 processClass = j.Spooler.process_classes().process_class_or_null("never_added");
             });
-            Assert.True(job.Ok);
             Assert.Null(variable);
             Assert.Equal(0, port);
             Assert.Null(lockName);

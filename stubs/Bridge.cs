@@ -42,7 +42,8 @@ namespace net.sf.jni4net
                     JavaProxyAttribute javaProxy = type.GetCustomAttribute<JavaProxyAttribute>(false);
                     if (javaClass == null && javaProxy == null) continue;
                     JClass clazz = Jvm.Class(javaProxy != null ? Jvm.Name(javaProxy.Interface) : javaClass.Name ?? Jvm.Name(type));
-                    clazz.Bind(type, javaProxy != null ? javaProxy.Interface : null);
+                    clazz.ProxyType = type;
+                    clazz.ClrInterface = javaProxy != null ? javaProxy.Interface : null;
                     Type helper = type.GetNestedType("ContructionHelper", BindingFlags.NonPublic);
                     if (helper != null) clazz.Helper = (IConstructionHelper)Activator.CreateInstance(helper, true);
                     java.lang.Class classProxy = new java.lang.Class(clazz);

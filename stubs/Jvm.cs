@@ -23,12 +23,6 @@ namespace jvm
         internal readonly Dictionary<string, MethodInfo> Natives = new Dictionary<string, MethodInfo>();
 
         public string SimpleName { get { return Name.Substring(Name.LastIndexOf('/') + 1); } }
-
-        internal void Bind(Type proxyType, Type clrInterface)
-        {
-            ProxyType = proxyType;
-            ClrInterface = clrInterface;
-        }
     }
 
     /// <summary>

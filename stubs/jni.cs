@@ -2,7 +2,6 @@
 // C# object of the in-process stand-in in Jvm.cs, and the handles and values below carry a
 // reference to it.
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;

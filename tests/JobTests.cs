@@ -60,20 +60,13 @@ namespace valsafen.spooler.Tests
         [Fact]
         public void LookupsOfWhatWasNeverSetGiveTheDefault()
         {
-            string variable = "set", lockName = "set";
-            int port = -1;
-            object processClass = "set";
-            TestJob job = Host.Check(j =>
+            Host.Check(j =>
             {
-                variable = j.Spooler.var("never_set");
-                port = j.Spooler.tcp_port();
-                lockName = j.Spooler.locks().lock_or_null("never_added") == null ? null : "found";
-                processClass = j.Spooler.process_classes().process_class_or_null("never_added");
+                Assert.Null(j.Spooler.var("never_set"));
+                Assert.Equal(0, j.Spooler.tcp_port());
+                Assert.Null(j.Spooler.locks().lock_or_null("never_added"));
+                Assert.Null(j.Spooler.process_classes().process_class_or_null("never_added"));
             });
-            Assert.Null(variable);
-            Assert.Equal(0, port);
-            Assert.Null(lockName);
-            Assert.Null(processClass);
         }
     }
 }

@@ -76,7 +76,7 @@ namespace valsafen.spooler.Tests
         }
 
         [Fact]
-        public void ADotNetObjectIsOneJavaObjectAndComesBackAsItself()
+        public void ADotNetObjectStaysOneJavaObject()
         {
             Host.Scheduler();
             RecordingInvoker invoker = new RecordingInvoker();

@@ -361,7 +361,7 @@ namespace valsafen.spooler {
         public virtual global::valsafen.spooler.SubprocessBean create_subprocess(global::java.lang.String[] par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                // The array is converted with ParArrayStrongCp2J using the element type
+                // The array is converted with ParArrayStrongCp2J using the array type
                 // java.lang.String[], which matches the "[Ljava/lang/String;" signature of this
                 // overload.
                 return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::valsafen.spooler.SubprocessBean>(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_create_subprocess20, ((global::net.sf.jni4net.jni.Value)(global::net.sf.jni4net.utils.Convertor.ParArrayStrongCp2J<global::java.lang.String[]>(@__env, par0)))));

@@ -50,7 +50,7 @@ namespace jvm
                 return returns == "V" ? null : args[0];
             }
             if (name.EndsWith("_exists")) return store.ContainsKey(Key(name.Substring(0, name.Length - 7), args));
-            if (name.EndsWith("_or_null")) return store.TryGetValue(Key(name.Substring(0, name.Length - 8), args), out value) ? value : null;
+            if (name.EndsWith("_or_null")) return Get(Key(name.Substring(0, name.Length - 8), args));
             string key = Key(name, args);
             if (store.TryGetValue(key, out value)) return value;
             if (returns.StartsWith("Lvalsafen/spooler/"))
@@ -79,7 +79,7 @@ namespace jvm
             return args.Any() ? name + "(" + string.Join(", ", args.Select(Text)) + ")" : name;
         }
 
-        private static string ClassName(string returns)
+        internal static string ClassName(string returns)
         {
             return returns.Substring(1, returns.Length - 2);
         }
@@ -182,7 +182,7 @@ namespace jvm
             object[] unwrapped = args.Select(a => a is BeanObject ? ((BeanObject)a).target : a).ToArray();
             object answer = Jvm.Call(target, call, descriptor.Replace("Bean;", ";"), unwrapped);
             string returns = descriptor.Substring(descriptor.IndexOf(')') + 1);
-            return answer is JObject && returns.EndsWith("Bean;") ? new BeanObject(Jvm.Class(returns.Substring(1, returns.Length - 2)), (JObject)answer) : answer;
+            return answer is JObject && returns.EndsWith("Bean;") ? new BeanObject(Jvm.Class(StoreObject.ClassName(returns)), (JObject)answer) : answer;
         }
     }
 

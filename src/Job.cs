@@ -140,7 +140,7 @@ namespace valsafen.spooler{
 				using (new global::net.sf.jni4net.jni.LocalFrame(@__env,10)){
 					// The Java string is copied into a .NET string before the frame releases its
 					// local reference.
-					return (string) global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_name1));
+					return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_name1));
 				}
 			}
 		}
@@ -196,7 +196,7 @@ namespace valsafen.spooler{
 			unchecked{
 				global::net.sf.jni4net.jni.JNIEnv @__env = base.Env;
 				using (new global::net.sf.jni4net.jni.LocalFrame(@__env,10)){
-					return (string) global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_include_path6));
+					return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_include_path6));
 				}
 			}
 		}
@@ -218,7 +218,7 @@ namespace valsafen.spooler{
 			unchecked{
 				global::net.sf.jni4net.jni.JNIEnv @__env = base.Env;
 				using (new global::net.sf.jni4net.jni.LocalFrame(@__env,10)){
-					return (string) global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_title8));
+					return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_title8));
 				}
 			}
 		}
@@ -248,7 +248,7 @@ namespace valsafen.spooler{
 			unchecked{
 				global::net.sf.jni4net.jni.JNIEnv @__env = base.Env;
 				using (new global::net.sf.jni4net.jni.LocalFrame(@__env,10)){
-					return (string) global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_folder_path11));
+					return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_folder_path11));
 				}
 			}
 		}
@@ -270,7 +270,7 @@ namespace valsafen.spooler{
 			unchecked{
 				global::net.sf.jni4net.jni.JNIEnv @__env = base.Env;
 				using (new global::net.sf.jni4net.jni.LocalFrame(@__env,10)){
-					return (string) global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_script_code13));
+					return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_script_code13));
 				}
 			}
 		}
@@ -406,7 +406,7 @@ namespace valsafen.spooler{
 			unchecked{
 				global::net.sf.jni4net.jni.JNIEnv @__env = base.Env;
 				using (new global::net.sf.jni4net.jni.LocalFrame(@__env,10)){
-					return (string) global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_configuration_directory26));
+					return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_configuration_directory26));
 				}
 			}
 		}

@@ -154,7 +154,7 @@ namespace valsafen.spooler {
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
                 // The Java string is turned into a .NET string before the frame releases its local
                 // reference.
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getName2))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getName2));
             }
         }
         [net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Variable_setBean;)Lvalsafen/spooler/TaskBean;")]
@@ -180,7 +180,7 @@ namespace valsafen.spooler {
         public virtual string getTitle() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getTitle5))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getTitle5));
             }
         }
         [net.sf.jni4net.attributes.JavaMethodAttribute("()V")]
@@ -201,7 +201,7 @@ namespace valsafen.spooler {
         public virtual string getInclude_path() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getInclude_path8))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getInclude_path8));
             }
         }
         [net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Order_queueBean;")]
@@ -222,7 +222,7 @@ namespace valsafen.spooler {
         public virtual string getFolder_path() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getFolder_path11))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getFolder_path11));
             }
         }
         [net.sf.jni4net.attributes.JavaMethodAttribute("()I")]
@@ -238,7 +238,7 @@ namespace valsafen.spooler {
         public virtual string getScript_code() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getScript_code13))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getScript_code13));
             }
         }
         [net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)V")]
@@ -338,7 +338,7 @@ namespace valsafen.spooler {
         public virtual string getConfiguration_directory() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getConfiguration_directory26))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getConfiguration_directory26));
             }
         }
         

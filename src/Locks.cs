@@ -18,7 +18,7 @@ namespace valsafen.spooler
 		/// </summary>
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
 		public Locks(global::valsafen.spooler.Invoker par0)
-			: base(((global::net.sf.jni4net.jni.JNIEnv)(null))) {
+			: base(null) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
 			using (global::net.sf.jni4net.jni.LocalFrame @__local_frame = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
 				// NewObject is given this proxy so the new Java instance is attached to it; it
@@ -111,9 +111,9 @@ namespace valsafen.spooler
 		public virtual void add_lock(global::valsafen.spooler.Lock par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (global::net.sf.jni4net.jni.LocalFrame @__local_frame = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-				// The cast means the argument must be a JVM proxy; it is passed on as a reference
+				// The argument goes to the IJvmProxy overload; it is passed on as a reference
 				// to its Java object.
-				@__env.CallVoidMethod(this, global::valsafen.spooler.Locks.j4n_add_lock4, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(par0))));
+				@__env.CallVoidMethod(this, global::valsafen.spooler.Locks.j4n_add_lock4, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0));
 				return;
 			}
 		}

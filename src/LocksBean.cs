@@ -83,9 +83,9 @@ namespace valsafen.spooler
 		public virtual void add_lock(global::valsafen.spooler.LockBean par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (global::net.sf.jni4net.jni.LocalFrame @__local_frame = new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-				// The argument must be a JVM proxy for the cast to succeed; a null reference
+				// The argument goes to the IJvmProxy overload; a null reference
 				// passes through as null.
-				@__env.CallVoidMethod(this, global::valsafen.spooler.LocksBean.j4n_add_lock4, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(par0))));
+				@__env.CallVoidMethod(this, global::valsafen.spooler.LocksBean.j4n_add_lock4, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0));
 				return;
 			}
 		}

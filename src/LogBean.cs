@@ -239,7 +239,7 @@ namespace valsafen.spooler {
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
                 // The Java string is copied into a .NET string while the frame is still open.
                 // After the frame closes, the Java reference is no longer valid.
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.LogBean.j4n_getLast_error_line10))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.LogBean.j4n_getLast_error_line10));
             }
         }
         /// <summary>
@@ -406,7 +406,7 @@ namespace valsafen.spooler {
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                 // The string argument and the string result are both converted inside the same
                 // frame before it closes.
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.LogBean.j4n_last26, JniValueConverter.ParStrongCp2J(par0)))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.LogBean.j4n_last26, JniValueConverter.ParStrongCp2J(par0)));
             }
         }
         /// <summary>
@@ -418,7 +418,7 @@ namespace valsafen.spooler {
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                 // The int argument travels as a primitive, and only the returned string needs a
                 // local reference.
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.LogBean.j4n_last27, global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.LogBean.j4n_last27, global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)));
             }
         }
         /// <summary>
@@ -470,7 +470,7 @@ namespace valsafen.spooler {
         public virtual string getFilename() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.LogBean.j4n_getFilename32))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.LogBean.j4n_getFilename32));
             }
         }
         /// <summary>
@@ -492,7 +492,7 @@ namespace valsafen.spooler {
         public virtual string getNew_filename() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.LogBean.j4n_getNew_filename34))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.LogBean.j4n_getNew_filename34));
             }
         }
         /// <summary>

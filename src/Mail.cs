@@ -90,7 +90,7 @@ namespace valsafen.spooler {
         /// </summary>
         [JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
         public Mail(Invoker par0) : 
-                base(((net.sf.jni4net.jni.JNIEnv)(null))) {
+                base(null) {
             // Uses the env of the calling thread, since a JNIEnv must not be shared between
             // threads.
             net.sf.jni4net.jni.JNIEnv @__env = net.sf.jni4net.jni.JNIEnv.ThreadEnv;
@@ -100,7 +100,7 @@ namespace valsafen.spooler {
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                 // NewObject is given this proxy so the new Java instance is attached to it rather
                 // than to a second wrapper.
-                @__env.NewObject(staticClass, j4n__ctorMail27, ((net.sf.jni4net.jni.IJvmProxy)(this)), new net.sf.jni4net.jni.Value[] {
+                @__env.NewObject(staticClass, j4n__ctorMail27, this, new net.sf.jni4net.jni.Value[] {
                         net.sf.jni4net.utils.Convertor.ParFullC2J<Invoker>(@__env, par0)});
             }
         }
@@ -170,7 +170,7 @@ namespace valsafen.spooler {
             // Getters with no arguments ask for 10 local references; setters ask for 12, plus 2
             // for each extra String argument, for example 16 for three Strings and 18 for four.
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return net.sf.jni4net.utils.Convertor.FullJ2C<Bean>(@__env, @__env.CallObjectMethodPtr(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_toBean0));
+                return net.sf.jni4net.utils.Convertor.FullJ2C<Bean>(@__env, @__env.CallObjectMethodPtr(this, Mail.j4n_toBean0));
             }
         }
         
@@ -182,7 +182,7 @@ namespace valsafen.spooler {
         public virtual string from() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_from1))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, Mail.j4n_from1));
             }
         }
         
@@ -190,7 +190,7 @@ namespace valsafen.spooler {
         public virtual string to() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_to2))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, Mail.j4n_to2));
             }
         }
         
@@ -202,7 +202,7 @@ namespace valsafen.spooler {
         public virtual void set_xslt_stylesheet_path(string par0) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_set_xslt_stylesheet_path3, new net.sf.jni4net.jni.Value[] {
+                @__env.CallVoidMethod(this, Mail.j4n_set_xslt_stylesheet_path3, new net.sf.jni4net.jni.Value[] {
                         JniValueConverter.ParStrongCp2J(par0)});
             }
         }
@@ -215,8 +215,8 @@ namespace valsafen.spooler {
         public virtual void set_xslt_stylesheet_path(java.io.File par0) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_set_xslt_stylesheet_path4, new net.sf.jni4net.jni.Value[] {
-                        JniValueConverter.ParStrongCp2J(((net.sf.jni4net.jni.IJvmProxy)(par0)))});
+                @__env.CallVoidMethod(this, Mail.j4n_set_xslt_stylesheet_path4, new net.sf.jni4net.jni.Value[] {
+                        JniValueConverter.ParStrongCp2J(par0)});
             }
         }
         
@@ -224,7 +224,7 @@ namespace valsafen.spooler {
         public virtual string xslt_stylesheet_path() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_xslt_stylesheet_path5))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, Mail.j4n_xslt_stylesheet_path5));
             }
         }
         
@@ -232,7 +232,7 @@ namespace valsafen.spooler {
         public virtual void set_to(string par0) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_set_to6, new net.sf.jni4net.jni.Value[] {
+                @__env.CallVoidMethod(this, Mail.j4n_set_to6, new net.sf.jni4net.jni.Value[] {
                         JniValueConverter.ParStrongCp2J(par0)});
             }
         }
@@ -241,7 +241,7 @@ namespace valsafen.spooler {
         public virtual void set_from(string par0) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_set_from7, new net.sf.jni4net.jni.Value[] {
+                @__env.CallVoidMethod(this, Mail.j4n_set_from7, new net.sf.jni4net.jni.Value[] {
                         JniValueConverter.ParStrongCp2J(par0)});
             }
         }
@@ -250,7 +250,7 @@ namespace valsafen.spooler {
         public virtual void set_cc(string par0) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_set_cc8, new net.sf.jni4net.jni.Value[] {
+                @__env.CallVoidMethod(this, Mail.j4n_set_cc8, new net.sf.jni4net.jni.Value[] {
                         JniValueConverter.ParStrongCp2J(par0)});
             }
         }
@@ -259,7 +259,7 @@ namespace valsafen.spooler {
         public virtual string cc() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_cc9))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, Mail.j4n_cc9));
             }
         }
         
@@ -267,7 +267,7 @@ namespace valsafen.spooler {
         public virtual void set_bcc(string par0) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_set_bcc10, new net.sf.jni4net.jni.Value[] {
+                @__env.CallVoidMethod(this, Mail.j4n_set_bcc10, new net.sf.jni4net.jni.Value[] {
                         JniValueConverter.ParStrongCp2J(par0)});
             }
         }
@@ -276,7 +276,7 @@ namespace valsafen.spooler {
         public virtual string bcc() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_bcc11))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, Mail.j4n_bcc11));
             }
         }
         
@@ -284,7 +284,7 @@ namespace valsafen.spooler {
         public virtual void set_subject(string par0) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_set_subject12, new net.sf.jni4net.jni.Value[] {
+                @__env.CallVoidMethod(this, Mail.j4n_set_subject12, new net.sf.jni4net.jni.Value[] {
                         JniValueConverter.ParStrongCp2J(par0)});
             }
         }
@@ -293,7 +293,7 @@ namespace valsafen.spooler {
         public virtual string subject() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_subject13))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, Mail.j4n_subject13));
             }
         }
         
@@ -301,7 +301,7 @@ namespace valsafen.spooler {
         public virtual void set_body(string par0) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_set_body14, new net.sf.jni4net.jni.Value[] {
+                @__env.CallVoidMethod(this, Mail.j4n_set_body14, new net.sf.jni4net.jni.Value[] {
                         JniValueConverter.ParStrongCp2J(par0)});
             }
         }
@@ -310,7 +310,7 @@ namespace valsafen.spooler {
         public virtual string body() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_body15))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, Mail.j4n_body15));
             }
         }
         
@@ -322,7 +322,7 @@ namespace valsafen.spooler {
         public virtual void add_file(string par0, string par1, string par2) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 16)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_add_file16, new net.sf.jni4net.jni.Value[] {
+                @__env.CallVoidMethod(this, Mail.j4n_add_file16, new net.sf.jni4net.jni.Value[] {
                         JniValueConverter.ParStrongCp2J(par0), 
                         JniValueConverter.ParStrongCp2J(par1), 
                         JniValueConverter.ParStrongCp2J(par2)});
@@ -333,7 +333,7 @@ namespace valsafen.spooler {
         public virtual void add_file(string par0, string par1) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 14)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_add_file17, new net.sf.jni4net.jni.Value[] {
+                @__env.CallVoidMethod(this, Mail.j4n_add_file17, new net.sf.jni4net.jni.Value[] {
                         JniValueConverter.ParStrongCp2J(par0), 
                         JniValueConverter.ParStrongCp2J(par1)});
             }
@@ -343,7 +343,7 @@ namespace valsafen.spooler {
         public virtual void add_file(string par0, string par1, string par2, string par3) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 18)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_add_file18, new net.sf.jni4net.jni.Value[] {
+                @__env.CallVoidMethod(this, Mail.j4n_add_file18, new net.sf.jni4net.jni.Value[] {
                         JniValueConverter.ParStrongCp2J(par0), 
                         JniValueConverter.ParStrongCp2J(par1), 
                         JniValueConverter.ParStrongCp2J(par2), 
@@ -355,7 +355,7 @@ namespace valsafen.spooler {
         public virtual void add_file(string par0) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_add_file19, new net.sf.jni4net.jni.Value[] {
+                @__env.CallVoidMethod(this, Mail.j4n_add_file19, new net.sf.jni4net.jni.Value[] {
                         JniValueConverter.ParStrongCp2J(par0)});
             }
         }
@@ -364,7 +364,7 @@ namespace valsafen.spooler {
         public virtual void set_smtp(string par0) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_set_smtp20, new net.sf.jni4net.jni.Value[] {
+                @__env.CallVoidMethod(this, Mail.j4n_set_smtp20, new net.sf.jni4net.jni.Value[] {
                         JniValueConverter.ParStrongCp2J(par0)});
             }
         }
@@ -373,7 +373,7 @@ namespace valsafen.spooler {
         public virtual string smtp() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_smtp21))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, Mail.j4n_smtp21));
             }
         }
         
@@ -381,7 +381,7 @@ namespace valsafen.spooler {
         public virtual void set_queue_dir(string par0) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_set_queue_dir22, new net.sf.jni4net.jni.Value[] {
+                @__env.CallVoidMethod(this, Mail.j4n_set_queue_dir22, new net.sf.jni4net.jni.Value[] {
                         JniValueConverter.ParStrongCp2J(par0)});
             }
         }
@@ -390,7 +390,7 @@ namespace valsafen.spooler {
         public virtual string queue_dir() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_queue_dir23))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, Mail.j4n_queue_dir23));
             }
         }
         
@@ -402,7 +402,7 @@ namespace valsafen.spooler {
         public virtual void add_header_field(string par0, string par1) {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 14)) {
-                @__env.CallVoidMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_add_header_field24, new net.sf.jni4net.jni.Value[] {
+                @__env.CallVoidMethod(this, Mail.j4n_add_header_field24, new net.sf.jni4net.jni.Value[] {
                         JniValueConverter.ParStrongCp2J(par0), 
                         JniValueConverter.ParStrongCp2J(par1)});
             }
@@ -416,7 +416,7 @@ namespace valsafen.spooler {
         public virtual int dequeue() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return @__env.CallIntMethod(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_dequeue25);
+                return @__env.CallIntMethod(this, Mail.j4n_dequeue25);
             }
         }
         
@@ -427,7 +427,7 @@ namespace valsafen.spooler {
         public virtual string dequeue_log() {
             net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(((net.sf.jni4net.jni.IJvmProxy)(this)), Mail.j4n_dequeue_log26))));
+                return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, Mail.j4n_dequeue_log26));
             }
         }
         

@@ -108,8 +108,8 @@ namespace valsafen.spooler {
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                 // The argument array must follow the order and types of the
                 // "(Lvalsafen/spooler/Invoker;)V" signature, or the JVM receives mismatched values.
-                @__env.NewObject(global::valsafen.spooler.Order.staticClass, global::valsafen.spooler.Order.j4n__ctorOrder41, this, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::net.sf.jni4net.utils.Convertor.ParFullC2J<global::valsafen.spooler.Invoker>(@__env, par0)})));
+                @__env.NewObject(global::valsafen.spooler.Order.staticClass, global::valsafen.spooler.Order.j4n__ctorOrder41, this, new global::net.sf.jni4net.jni.Value[] {
+                                    global::net.sf.jni4net.utils.Convertor.ParFullC2J<global::valsafen.spooler.Invoker>(@__env, par0)});
             }
         }
         
@@ -233,7 +233,7 @@ namespace valsafen.spooler {
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
                 // A null Java string comes back as a null .NET string, so callers should not
                 // assume a value. The same holds for every string getter in this class.
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_state4))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_state4));
             }
         }
         
@@ -241,7 +241,7 @@ namespace valsafen.spooler {
         public virtual string id() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_id5))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_id5));
             }
         }
         
@@ -264,8 +264,8 @@ namespace valsafen.spooler {
                 // String arguments go through JniValueConverter.ParStrongCp2J, whereas primitives
                 // use Convertor.ParPrimC2J. A null .NET string is passed to Java as-is, and any
                 // check on it happens on the Java side.
-                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_state_text7, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)})));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_state_text7, new global::net.sf.jni4net.jni.Value[] {
+                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)});
             }
         }
         
@@ -273,7 +273,7 @@ namespace valsafen.spooler {
         public virtual string title() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_title8))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_title8));
             }
         }
         
@@ -297,7 +297,7 @@ namespace valsafen.spooler {
         public virtual string string_next_start_time() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_string_next_start_time11))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_string_next_start_time11));
             }
         }
         
@@ -332,8 +332,8 @@ namespace valsafen.spooler {
             // reference.
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                 // The bool is passed as a JNI boolean through ParPrimC2J, without boxing.
-                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_ignore_max_orders15, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)})));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_ignore_max_orders15, new global::net.sf.jni4net.jni.Value[] {
+                                    global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)});
             }
         }
         
@@ -349,8 +349,8 @@ namespace valsafen.spooler {
         public virtual void set_title(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_title17, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)})));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_title17, new global::net.sf.jni4net.jni.Value[] {
+                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)});
             }
         }
         
@@ -374,8 +374,8 @@ namespace valsafen.spooler {
         public virtual void set_priority(int par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_priority20, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)})));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_priority20, new global::net.sf.jni4net.jni.Value[] {
+                                    global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)});
             }
         }
         
@@ -383,8 +383,8 @@ namespace valsafen.spooler {
         public virtual void set_id(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_id21, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)})));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_id21, new global::net.sf.jni4net.jni.Value[] {
+                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)});
             }
         }
         
@@ -392,8 +392,8 @@ namespace valsafen.spooler {
         public virtual void set_state(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_state22, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)})));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_state22, new global::net.sf.jni4net.jni.Value[] {
+                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)});
             }
         }
         
@@ -401,7 +401,7 @@ namespace valsafen.spooler {
         public virtual string state_text() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_state_text23))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_state_text23));
             }
         }
         
@@ -409,8 +409,8 @@ namespace valsafen.spooler {
         public virtual void set_payload(global::java.lang.Object par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_payload24, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::net.sf.jni4net.utils.Convertor.ParFullC2J<global::java.lang.Object>(@__env, par0)})));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_payload24, new global::net.sf.jni4net.jni.Value[] {
+                                    global::net.sf.jni4net.utils.Convertor.ParFullC2J<global::java.lang.Object>(@__env, par0)});
             }
         }
         
@@ -426,8 +426,8 @@ namespace valsafen.spooler {
         public virtual bool payload_is_type(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                return @__env.CallBooleanMethod(this, global::valsafen.spooler.Order.j4n_payload_is_type26, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)})));
+                return @__env.CallBooleanMethod(this, global::valsafen.spooler.Order.j4n_payload_is_type26, new global::net.sf.jni4net.jni.Value[] {
+                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)});
             }
         }
         
@@ -451,7 +451,7 @@ namespace valsafen.spooler {
         public virtual string xml() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_xml29))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_xml29));
             }
         }
         
@@ -470,8 +470,8 @@ namespace valsafen.spooler {
         public virtual void set_xml_payload(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_xml_payload31, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)})));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_xml_payload31, new global::net.sf.jni4net.jni.Value[] {
+                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)});
             }
         }
         
@@ -479,7 +479,7 @@ namespace valsafen.spooler {
         public virtual string xml_payload() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_xml_payload32))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_xml_payload32));
             }
         }
         
@@ -487,10 +487,10 @@ namespace valsafen.spooler {
         public virtual void set_params(global::valsafen.spooler.Variable_set par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                // The Variable_set is cast to IJvmProxy so the converter passes the Java object it
-                // wraps. The cast only succeeds for proxies created by the bridge.
-                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_params33, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(par0)))})));
+                // The Variable_set goes to the IJvmProxy overload so the converter passes the Java
+                // object it wraps.
+                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_params33, new global::net.sf.jni4net.jni.Value[] {
+                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)});
             }
         }
         
@@ -501,8 +501,8 @@ namespace valsafen.spooler {
         public virtual void set_at(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_at34, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)})));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_at34, new global::net.sf.jni4net.jni.Value[] {
+                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)});
             }
         }
         
@@ -512,8 +512,8 @@ namespace valsafen.spooler {
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                 // The Date must be a bridge proxy for java.util.Date. A .NET DateTime cannot be
                 // passed here.
-                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_at35, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(par0)))})));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_at35, new global::net.sf.jni4net.jni.Value[] {
+                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)});
             }
         }
         
@@ -522,8 +522,8 @@ namespace valsafen.spooler {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                 // Both the setter and suspended() use this same boolean mapping.
-                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_suspended36, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)})));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_suspended36, new global::net.sf.jni4net.jni.Value[] {
+                                    global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)});
             }
         }
         
@@ -531,8 +531,8 @@ namespace valsafen.spooler {
         public virtual void set_end_state(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_end_state37, ((global::net.sf.jni4net.jni.Value[])(new global::net.sf.jni4net.jni.Value[] {
-                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)})));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.Order.j4n_set_end_state37, new global::net.sf.jni4net.jni.Value[] {
+                                    global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)});
             }
         }
         
@@ -540,7 +540,7 @@ namespace valsafen.spooler {
         public virtual string end_state() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_end_state38))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_end_state38));
             }
         }
         
@@ -548,7 +548,7 @@ namespace valsafen.spooler {
         public virtual string history_id() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_history_id39))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_history_id39));
             }
         }
         
@@ -556,7 +556,7 @@ namespace valsafen.spooler {
         public virtual string last_error() {
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_last_error40))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Order.j4n_last_error40));
             }
         }
 

@@ -178,7 +178,7 @@ namespace  valsafen.spooler
 			{
 				// Java strings are copied into .NET strings through StrongJ2CpString, so the
 				// returned value does not depend on the local frame after the block ends.
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getId2));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getId2));
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace  valsafen.spooler
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env,10))
 			{
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getState4));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getState4));
 			}
 		}
 
@@ -208,7 +208,7 @@ namespace  valsafen.spooler
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env,10))
 			{
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getTitle5));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getTitle5));
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace  valsafen.spooler
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env,10))
 			{
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getString_next_start_time10));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getString_next_start_time10));
 			}
 		}
 
@@ -326,7 +326,7 @@ namespace  valsafen.spooler
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env,10))
 			{
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getXml16));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getXml16));
 			}
 		}
 
@@ -358,7 +358,7 @@ namespace  valsafen.spooler
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env,10))
 			{
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getXml_payload19));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getXml_payload19));
 			}
 		}
 
@@ -458,7 +458,7 @@ namespace  valsafen.spooler
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env,10))
 			{
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getEnd_state28));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getEnd_state28));
 			}
 		}
 
@@ -478,7 +478,7 @@ namespace  valsafen.spooler
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env,10))
 			{
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getHistory_id30));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getHistory_id30));
 			}
 		}
 
@@ -488,7 +488,7 @@ namespace  valsafen.spooler
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env,10))
 			{
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getLast_error31));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getLast_error31));
 			}
 		}
 
@@ -555,7 +555,7 @@ namespace  valsafen.spooler
 			global::net.sf.jni4net.jni.JNIEnv __env = Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env,10))
 			{
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getState_text37));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, j4n_getState_text37));
 			}
 		}
 

@@ -13,7 +13,7 @@ namespace valsafen {
             
             [net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
             public Order_queue(Invoker par0) : 
-                    base(((net.sf.jni4net.jni.JNIEnv)(null))) {
+                    base(null) {
                 // Uses the current thread's environment because a new instance has no Env of its
                 // own yet.
                 net.sf.jni4net.jni.JNIEnv @__env = net.sf.jni4net.jni.JNIEnv.ThreadEnv;
@@ -87,7 +87,7 @@ namespace valsafen {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                     return net.sf.jni4net.utils.Convertor.StrongJ2Cp<Order>(@__env, @__env.CallObjectMethodPtr(this, j4n_add_order2, new net.sf.jni4net.jni.Value[] {
-                                        JniValueConverter.ParStrongCp2J((net.sf.jni4net.jni.IJvmProxy)(par0))}));
+                                        JniValueConverter.ParStrongCp2J(par0)}));
                 }
             }
             

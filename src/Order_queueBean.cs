@@ -13,11 +13,11 @@ namespace valsafen {
             
             [net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Order_queue;)V")]
             public Order_queueBean(Order_queue par0) : 
-                    base(((net.sf.jni4net.jni.JNIEnv)(null))) {
+                    base(null) {
                 net.sf.jni4net.jni.JNIEnv @__env = net.sf.jni4net.jni.JNIEnv.ThreadEnv;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                     @__env.NewObject(staticClass, j4n__ctorOrder_queueBean3, this, new net.sf.jni4net.jni.Value[] {
-                                JniValueConverter.ParStrongCp2J((net.sf.jni4net.jni.IJvmProxy)(par0))});
+                                JniValueConverter.ParStrongCp2J(par0)});
                 }
             }
             
@@ -66,7 +66,7 @@ namespace valsafen {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                     return net.sf.jni4net.utils.Convertor.StrongJ2Cp<OrderBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_add_order2, new net.sf.jni4net.jni.Value[] {
-                                        JniValueConverter.ParStrongCp2J((net.sf.jni4net.jni.IJvmProxy)(par0))}));
+                                        JniValueConverter.ParStrongCp2J(par0)}));
                 }
             }
             

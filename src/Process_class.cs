@@ -23,7 +23,7 @@ namespace valsafen {
             
             [net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
             public Process_class(Invoker par0) : 
-                    base(((net.sf.jni4net.jni.JNIEnv)(null))) {
+                    base(null) {
                 net.sf.jni4net.jni.JNIEnv @__env = net.sf.jni4net.jni.JNIEnv.ThreadEnv;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                     @__env.NewObject(staticClass, j4n__ctorProcess_class8, this, new net.sf.jni4net.jni.Value[] {
@@ -71,9 +71,8 @@ namespace valsafen {
             public virtual string name() {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                    // A Java string is converted to a .NET string inside the frame. The cast only
-                    // fixes the static type.
-                    return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_name1))));
+                    // A Java string is converted to a .NET string inside the frame.
+                    return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_name1));
                 }
             }
             
@@ -124,7 +123,7 @@ namespace valsafen {
             public virtual string remote_scheduler() {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                    return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_remote_scheduler6))));
+                    return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_remote_scheduler6));
                 }
             }
             

@@ -67,7 +67,7 @@ namespace valsafen {
             public virtual string getName() {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                    return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getName2))));
+                    return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getName2));
                 }
             }
             
@@ -93,7 +93,7 @@ namespace valsafen {
             public virtual string getRemote_scheduler() {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                    return ((string)(net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getRemote_scheduler5))));
+                    return net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getRemote_scheduler5));
                 }
             }
             

@@ -17,7 +17,7 @@ namespace valsafen {
             
             [net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
             public Process_classes(Invoker par0) : 
-                    base(((net.sf.jni4net.jni.JNIEnv)(null))) {
+                    base(null) {
                 net.sf.jni4net.jni.JNIEnv @__env = net.sf.jni4net.jni.JNIEnv.ThreadEnv;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                     @__env.NewObject(staticClass, j4n__ctorProcess_classes5, this, new net.sf.jni4net.jni.Value[] {
@@ -93,7 +93,7 @@ namespace valsafen {
                 net.sf.jni4net.jni.JNIEnv @__env = this.Env;
                 using (net.sf.jni4net.jni.LocalFrame @__local = new net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                     @__env.CallVoidMethod(this, j4n_add_process_class4, new net.sf.jni4net.jni.Value[] {
-                                JniValueConverter.ParStrongCp2J((net.sf.jni4net.jni.IJvmProxy)(par0))});
+                                JniValueConverter.ParStrongCp2J(par0)});
                 }
             }
             

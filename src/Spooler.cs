@@ -110,7 +110,7 @@ namespace valsafen.spooler {
         
         [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
         public Spooler(global::valsafen.spooler.Invoker par0) : 
-                base(((global::net.sf.jni4net.jni.JNIEnv)(null))) {
+                base(null) {
             // The base constructor gets a null environment, so this.Env cannot be used yet; the
             // calling thread's environment is taken instead.
             global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;

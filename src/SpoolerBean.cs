@@ -227,7 +227,7 @@ namespace valsafen.spooler
                 // The Java string is turned into a .NET string inside the using block. Local
                 // references made in this call are released when the LocalFrame is disposed, so
                 // the result must not depend on them after that.
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getId1))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getId1));
             }
         }
         
@@ -237,7 +237,7 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) 
             {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getInclude_path2))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getInclude_path2));
             }
         }
         
@@ -247,7 +247,7 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) 
             {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getConfiguration_directory3))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getConfiguration_directory3));
             }
         }
         
@@ -305,7 +305,7 @@ namespace valsafen.spooler
             {
                 // The variable name goes in as a Java string and the value comes back as a .NET
                 // string.
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_var8, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_var8, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
             }
         }
         
@@ -327,10 +327,10 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) 
             {
-                // The chain is cast to IJvmProxy so the converter can pass along the Java object
-                // it wraps. The argument therefore has to be a proxy for a Java object, not a
+                // The chain goes to the IJvmProxy overload so the converter can pass along the Java
+                // object it wraps. The argument therefore has to be a proxy for a Java object, not a
                 // plain .NET implementation of Job_chainBean.
-                @__env.CallVoidMethod(this, j4n_add_job_chain10, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(par0))));
+                @__env.CallVoidMethod(this, j4n_add_job_chain10, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0));
             }
         }
         
@@ -400,7 +400,7 @@ namespace valsafen.spooler
             {
                 // The XML command text is sent as one Java string and the scheduler's answer comes
                 // back as a string. This wrapper does not parse either of them.
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_execute_xml16, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_execute_xml16, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
             }
         }
         
@@ -410,7 +410,7 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) 
             {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getDirectory17))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getDirectory17));
             }
         }
         
@@ -420,7 +420,7 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) 
             {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getParam18))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getParam18));
             }
         }
         
@@ -430,7 +430,7 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) 
             {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getLog_dir19))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getLog_dir19));
             }
         }
         
@@ -440,7 +440,7 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) 
             {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getDb_name20))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getDb_name20));
             }
         }
         
@@ -461,7 +461,7 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) 
             {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getHostname22))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getHostname22));
             }
         }
         
@@ -482,7 +482,7 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) 
             {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getIni_path24))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getIni_path24));
             }
         }
         
@@ -525,7 +525,7 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) 
             {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getUri28))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getUri28));
             }
         }
         
@@ -610,10 +610,10 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) 
             {
-                // The File parameter is the .NET proxy type java.io.File, cast to IJvmProxy to
+                // The File parameter is the .NET proxy type java.io.File, passed as IJvmProxy to
                 // reach the Java object it wraps. A .NET file path string selects the string
                 // overload below instead.
-                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<Xslt_stylesheetBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_create_xslt_stylesheet36, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(((global::net.sf.jni4net.jni.IJvmProxy)(par0)))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<Xslt_stylesheetBean>(@__env, @__env.CallObjectMethodPtr(this, j4n_create_xslt_stylesheet36, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
             }
         }
         
@@ -647,7 +647,7 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) 
             {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getDb_variables_table_name39))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getDb_variables_table_name39));
             }
         }
         
@@ -657,7 +657,7 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) 
             {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getDb_tasks_table_name40))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getDb_tasks_table_name40));
             }
         }
         
@@ -667,7 +667,7 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) 
             {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getDb_orders_table_name41))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getDb_orders_table_name41));
             }
         }
         
@@ -677,7 +677,7 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) 
             {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getDb_history_table_name42))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getDb_history_table_name42));
             }
         }
         
@@ -687,7 +687,7 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) 
             {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getDb_order_history_table_name43))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, j4n_getDb_order_history_table_name43));
             }
         }
         

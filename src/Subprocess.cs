@@ -67,7 +67,7 @@ namespace valsafen.spooler {
 		
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute(@"(Lvalsafen/spooler/Invoker;)V")]
 		public Subprocess(global::valsafen.spooler.Invoker par0) : 
-				base(((global::net.sf.jni4net.jni.JNIEnv)(null))) {
+				base(null) {
 			// The base constructor was passed a null JNIEnv, so this constructor gets the calling
 			// thread's JNIEnv itself. NewObject then creates the Java object and ties it to this
 			// proxy.
@@ -76,7 +76,7 @@ namespace valsafen.spooler {
 			// using block ends. It is sized 12 here, against 10 for calls with no arguments, to
 			// leave room for the converted argument.
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-				@__env.NewObject(global::valsafen.spooler.Subprocess.staticClass, global::valsafen.spooler.Subprocess.j4n__ctorSubprocess25, ((global::net.sf.jni4net.jni.IJvmProxy)(this)), new global::net.sf.jni4net.jni.Value[] {
+				@__env.NewObject(global::valsafen.spooler.Subprocess.staticClass, global::valsafen.spooler.Subprocess.j4n__ctorSubprocess25, this, new global::net.sf.jni4net.jni.Value[] {
 							global::net.sf.jni4net.utils.Convertor.ParFullC2J<global::valsafen.spooler.Invoker>(@__env, par0)});
 			}
 		}
@@ -151,7 +151,7 @@ namespace valsafen.spooler {
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
 				// The returned Java reference is wrapped as a Bean proxy before the frame closes;
 				// the raw pointer would stop being valid once the frame is released.
-				return global::net.sf.jni4net.utils.Convertor.FullJ2C<global::valsafen.spooler.Bean>(@__env, @__env.CallObjectMethodPtr(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_toBean0, new global::net.sf.jni4net.jni.Value[0]));
+				return global::net.sf.jni4net.utils.Convertor.FullJ2C<global::valsafen.spooler.Bean>(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Subprocess.j4n_toBean0, new global::net.sf.jni4net.jni.Value[0]));
 			}
 		}
 		
@@ -159,7 +159,7 @@ namespace valsafen.spooler {
 		public virtual int priority() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-				return @__env.CallIntMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_priority1, new global::net.sf.jni4net.jni.Value[0]);
+				return @__env.CallIntMethod(this, global::valsafen.spooler.Subprocess.j4n_priority1, new global::net.sf.jni4net.jni.Value[0]);
 			}
 		}
 		
@@ -167,7 +167,7 @@ namespace valsafen.spooler {
 		public virtual void start(global::java.lang.String[] par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-				@__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_start2, new global::net.sf.jni4net.jni.Value[] {
+				@__env.CallVoidMethod(this, global::valsafen.spooler.Subprocess.j4n_start2, new global::net.sf.jni4net.jni.Value[] {
 							global::net.sf.jni4net.utils.Convertor.ParArrayStrongCp2J<global::java.lang.String[]>(@__env, par0)});
 			}
 		}
@@ -176,7 +176,7 @@ namespace valsafen.spooler {
 		public virtual void start(string par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-				@__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_start3, new global::net.sf.jni4net.jni.Value[] {
+				@__env.CallVoidMethod(this, global::valsafen.spooler.Subprocess.j4n_start3, new global::net.sf.jni4net.jni.Value[] {
 							global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)});
 			}
 		}
@@ -185,7 +185,7 @@ namespace valsafen.spooler {
 		public virtual void close() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-				@__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_close4, new global::net.sf.jni4net.jni.Value[0]);
+				@__env.CallVoidMethod(this, global::valsafen.spooler.Subprocess.j4n_close4, new global::net.sf.jni4net.jni.Value[0]);
 			}
 		}
 		
@@ -195,7 +195,7 @@ namespace valsafen.spooler {
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
 				// The result is wrapped as a Variable_set proxy, which gives .NET code access to
 				// the Java environment object.
-				return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::valsafen.spooler.Variable_set>(@__env, @__env.CallObjectMethodPtr(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_env5, new global::net.sf.jni4net.jni.Value[0]));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::valsafen.spooler.Variable_set>(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Subprocess.j4n_env5, new global::net.sf.jni4net.jni.Value[0]));
 			}
 		}
 		
@@ -203,7 +203,7 @@ namespace valsafen.spooler {
 		public virtual int pid() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-				return @__env.CallIntMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_pid6, new global::net.sf.jni4net.jni.Value[0]);
+				return @__env.CallIntMethod(this, global::valsafen.spooler.Subprocess.j4n_pid6, new global::net.sf.jni4net.jni.Value[0]);
 			}
 		}
 		
@@ -211,7 +211,7 @@ namespace valsafen.spooler {
 		public virtual bool terminated() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-				return @__env.CallBooleanMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_terminated7, new global::net.sf.jni4net.jni.Value[0]);
+				return @__env.CallBooleanMethod(this, global::valsafen.spooler.Subprocess.j4n_terminated7, new global::net.sf.jni4net.jni.Value[0]);
 			}
 		}
 		
@@ -219,7 +219,7 @@ namespace valsafen.spooler {
 		public virtual int exit_code() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-				return @__env.CallIntMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_exit_code8, new global::net.sf.jni4net.jni.Value[0]);
+				return @__env.CallIntMethod(this, global::valsafen.spooler.Subprocess.j4n_exit_code8, new global::net.sf.jni4net.jni.Value[0]);
 			}
 		}
 		
@@ -227,7 +227,7 @@ namespace valsafen.spooler {
 		public virtual void set_ignore_error(bool par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-				@__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_set_ignore_error9, new global::net.sf.jni4net.jni.Value[] {
+				@__env.CallVoidMethod(this, global::valsafen.spooler.Subprocess.j4n_set_ignore_error9, new global::net.sf.jni4net.jni.Value[] {
 							global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)});
 			}
 		}
@@ -236,7 +236,7 @@ namespace valsafen.spooler {
 		public virtual bool ignore_error() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-				return @__env.CallBooleanMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_ignore_error10, new global::net.sf.jni4net.jni.Value[0]);
+				return @__env.CallBooleanMethod(this, global::valsafen.spooler.Subprocess.j4n_ignore_error10, new global::net.sf.jni4net.jni.Value[0]);
 			}
 		}
 		
@@ -244,7 +244,7 @@ namespace valsafen.spooler {
 		public virtual bool ignore_signal() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-				return @__env.CallBooleanMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_ignore_signal11, new global::net.sf.jni4net.jni.Value[0]);
+				return @__env.CallBooleanMethod(this, global::valsafen.spooler.Subprocess.j4n_ignore_signal11, new global::net.sf.jni4net.jni.Value[0]);
 			}
 		}
 		
@@ -252,7 +252,7 @@ namespace valsafen.spooler {
 		public virtual void set_timeout(double par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-				@__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_set_timeout12, new global::net.sf.jni4net.jni.Value[] {
+				@__env.CallVoidMethod(this, global::valsafen.spooler.Subprocess.j4n_set_timeout12, new global::net.sf.jni4net.jni.Value[] {
 							global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)});
 			}
 		}
@@ -263,7 +263,7 @@ namespace valsafen.spooler {
 			// The frame is sized 14, more than the single-argument calls use, because both string
 			// arguments are converted inside it.
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 14)) {
-				@__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_set_environment13, new global::net.sf.jni4net.jni.Value[] {
+				@__env.CallVoidMethod(this, global::valsafen.spooler.Subprocess.j4n_set_environment13, new global::net.sf.jni4net.jni.Value[] {
 							global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0), global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par1)});
 			}
 		}
@@ -272,7 +272,7 @@ namespace valsafen.spooler {
 		public virtual void kill() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-				@__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_kill14, new global::net.sf.jni4net.jni.Value[0]);
+				@__env.CallVoidMethod(this, global::valsafen.spooler.Subprocess.j4n_kill14, new global::net.sf.jni4net.jni.Value[0]);
 			}
 		}
 		
@@ -280,7 +280,7 @@ namespace valsafen.spooler {
 		public virtual void kill(int par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-				@__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_kill15, new global::net.sf.jni4net.jni.Value[] {
+				@__env.CallVoidMethod(this, global::valsafen.spooler.Subprocess.j4n_kill15, new global::net.sf.jni4net.jni.Value[] {
 							global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)});
 			}
 		}
@@ -290,7 +290,7 @@ namespace valsafen.spooler {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
 				// The Java string is copied into a .NET string before the frame is released.
-				return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_priority_class16, new global::net.sf.jni4net.jni.Value[0]))));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Subprocess.j4n_priority_class16, new global::net.sf.jni4net.jni.Value[0]));
 			}
 		}
 		
@@ -298,7 +298,7 @@ namespace valsafen.spooler {
 		public virtual void set_priority(int par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-				@__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_set_priority17, new global::net.sf.jni4net.jni.Value[] {
+				@__env.CallVoidMethod(this, global::valsafen.spooler.Subprocess.j4n_set_priority17, new global::net.sf.jni4net.jni.Value[] {
 							global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)});
 			}
 		}
@@ -307,7 +307,7 @@ namespace valsafen.spooler {
 		public virtual int termination_signal() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-				return @__env.CallIntMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_termination_signal18, new global::net.sf.jni4net.jni.Value[0]);
+				return @__env.CallIntMethod(this, global::valsafen.spooler.Subprocess.j4n_termination_signal18, new global::net.sf.jni4net.jni.Value[0]);
 			}
 		}
 		
@@ -315,7 +315,7 @@ namespace valsafen.spooler {
 		public virtual void set_ignore_signal(bool par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-				@__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_set_ignore_signal19, new global::net.sf.jni4net.jni.Value[] {
+				@__env.CallVoidMethod(this, global::valsafen.spooler.Subprocess.j4n_set_ignore_signal19, new global::net.sf.jni4net.jni.Value[] {
 							global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)});
 			}
 		}
@@ -324,7 +324,7 @@ namespace valsafen.spooler {
 		public virtual void wait_for_termination() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-				@__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_wait_for_termination20, new global::net.sf.jni4net.jni.Value[0]);
+				@__env.CallVoidMethod(this, global::valsafen.spooler.Subprocess.j4n_wait_for_termination20, new global::net.sf.jni4net.jni.Value[0]);
 			}
 		}
 		
@@ -332,7 +332,7 @@ namespace valsafen.spooler {
 		public virtual bool wait_for_termination(double par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-				return @__env.CallBooleanMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_wait_for_termination21, new global::net.sf.jni4net.jni.Value[] {
+				return @__env.CallBooleanMethod(this, global::valsafen.spooler.Subprocess.j4n_wait_for_termination21, new global::net.sf.jni4net.jni.Value[] {
 							global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)});
 			}
 		}
@@ -341,7 +341,7 @@ namespace valsafen.spooler {
 		public virtual void set_priority_class(string par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-				@__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_set_priority_class22, new global::net.sf.jni4net.jni.Value[] {
+				@__env.CallVoidMethod(this, global::valsafen.spooler.Subprocess.j4n_set_priority_class22, new global::net.sf.jni4net.jni.Value[] {
 							global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)});
 			}
 		}
@@ -350,7 +350,7 @@ namespace valsafen.spooler {
 		public virtual void set_own_process_group(bool par0) {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-				@__env.CallVoidMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_set_own_process_group23, new global::net.sf.jni4net.jni.Value[] {
+				@__env.CallVoidMethod(this, global::valsafen.spooler.Subprocess.j4n_set_own_process_group23, new global::net.sf.jni4net.jni.Value[] {
 							global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0)});
 			}
 		}
@@ -359,7 +359,7 @@ namespace valsafen.spooler {
 		public virtual bool own_process_group() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-				return @__env.CallBooleanMethod(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Subprocess.j4n_own_process_group24, new global::net.sf.jni4net.jni.Value[0]);
+				return @__env.CallBooleanMethod(this, global::valsafen.spooler.Subprocess.j4n_own_process_group24, new global::net.sf.jni4net.jni.Value[0]);
 			}
 		}
 		

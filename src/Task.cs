@@ -21,7 +21,7 @@ namespace valsafen.spooler {
 		public virtual global::valsafen.spooler.Bean toBean() {
 			global::net.sf.jni4net.jni.JNIEnv @__env = this.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-				return global::net.sf.jni4net.utils.Convertor.FullJ2C<global::valsafen.spooler.Bean>(@__env, @__env.CallObjectMethodPtr(((global::net.sf.jni4net.jni.IJvmProxy)(this)), global::valsafen.spooler.Task.j4n_toBean0, new global::net.sf.jni4net.jni.Value[0]));
+				return global::net.sf.jni4net.utils.Convertor.FullJ2C<global::valsafen.spooler.Bean>(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.Task.j4n_toBean0, new global::net.sf.jni4net.jni.Value[0]));
 			}
 		}
 		

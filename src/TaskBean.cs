@@ -185,7 +185,7 @@ namespace valsafen.spooler {
                 // This is the only getter that converts its result with FullJ2C; every other
                 // object getter uses StrongJ2Cp. Keep that choice if this method is regenerated or
                 // edited.
-                return ((global::valsafen.spooler.HasBean)(global::net.sf.jni4net.utils.Convertor.FullJ2C<global::valsafen.spooler.HasBean>(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getDelegate0))));
+                return global::net.sf.jni4net.utils.Convertor.FullJ2C<global::valsafen.spooler.HasBean>(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getDelegate0));
             }
         }
         
@@ -195,7 +195,7 @@ namespace valsafen.spooler {
             // The frame is 12 because one argument is marshalled, two slots above the 10 used by
             // calls with no arguments.
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setPriority1, ((global::net.sf.jni4net.jni.Value)(global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0))));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setPriority1, global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0));
             }
         }
         
@@ -223,7 +223,7 @@ namespace valsafen.spooler {
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
                 // Java String results are converted to .NET strings with StrongJ2CpString before
                 // the local frame is released.
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getResult4))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getResult4));
             }
         }
         
@@ -234,7 +234,7 @@ namespace valsafen.spooler {
                 // Strings go through JniValueConverter rather than jni4net's Convertor, which is
                 // used for primitives and arrays here. Whatever that helper does with a null
                 // string applies to every string setter in this class.
-                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setError5, ((global::net.sf.jni4net.jni.Value)(global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0))));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setError5, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0));
             }
         }
         
@@ -300,7 +300,7 @@ namespace valsafen.spooler {
         public virtual void setPriority_class(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setPriority_class13, ((global::net.sf.jni4net.jni.Value)(global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0))));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setPriority_class13, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0));
             }
         }
         
@@ -308,7 +308,7 @@ namespace valsafen.spooler {
         public virtual string getPriority_class() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getPriority_class14))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getPriority_class14));
             }
         }
         
@@ -326,7 +326,7 @@ namespace valsafen.spooler {
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
                 // The double is passed as a primitive through ParPrimC2J, matching the D in the
                 // signature.
-                return @__env.CallBooleanMethod(this, global::valsafen.spooler.TaskBean.j4n_wait_until_terminated16, ((global::net.sf.jni4net.jni.Value)(global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0))));
+                return @__env.CallBooleanMethod(this, global::valsafen.spooler.TaskBean.j4n_wait_until_terminated16, global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0));
             }
         }
         
@@ -337,7 +337,7 @@ namespace valsafen.spooler {
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 14)) {
                 // Both strings are converted in argument order, so the first C# parameter fills
                 // the first Java String slot.
-                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_set_history_field17, ((global::net.sf.jni4net.jni.Value)(global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0))), ((global::net.sf.jni4net.jni.Value)(global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par1))));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_set_history_field17, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0), global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par1));
             }
         }
         
@@ -353,7 +353,7 @@ namespace valsafen.spooler {
         public virtual global::valsafen.spooler.SubprocessBean create_subprocess(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::valsafen.spooler.SubprocessBean>(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_create_subprocess19, ((global::net.sf.jni4net.jni.Value)(global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::valsafen.spooler.SubprocessBean>(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_create_subprocess19, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
             }
         }
         
@@ -364,7 +364,7 @@ namespace valsafen.spooler {
                 // The array is converted with ParArrayStrongCp2J using the array type
                 // java.lang.String[], which matches the "[Ljava/lang/String;" signature of this
                 // overload.
-                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::valsafen.spooler.SubprocessBean>(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_create_subprocess20, ((global::net.sf.jni4net.jni.Value)(global::net.sf.jni4net.utils.Convertor.ParArrayStrongCp2J<global::java.lang.String[]>(@__env, par0)))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2Cp<global::valsafen.spooler.SubprocessBean>(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_create_subprocess20, global::net.sf.jni4net.utils.Convertor.ParArrayStrongCp2J<global::java.lang.String[]>(@__env, par0)));
             }
         }
         
@@ -372,7 +372,7 @@ namespace valsafen.spooler {
         public virtual bool try_hold_lock_non_exclusive(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                return @__env.CallBooleanMethod(this, global::valsafen.spooler.TaskBean.j4n_try_hold_lock_non_exclusive21, ((global::net.sf.jni4net.jni.Value)(global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0))));
+                return @__env.CallBooleanMethod(this, global::valsafen.spooler.TaskBean.j4n_try_hold_lock_non_exclusive21, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0));
             }
         }
         
@@ -380,7 +380,7 @@ namespace valsafen.spooler {
         public virtual void setDelay_spooler_process(double par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setDelay_spooler_process22, ((global::net.sf.jni4net.jni.Value)(global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0))));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setDelay_spooler_process22, global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0));
             }
         }
         
@@ -388,7 +388,7 @@ namespace valsafen.spooler {
         public virtual void setDelay_spooler_process(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setDelay_spooler_process23, ((global::net.sf.jni4net.jni.Value)(global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0))));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setDelay_spooler_process23, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0));
             }
         }
         
@@ -396,7 +396,7 @@ namespace valsafen.spooler {
         public virtual string getChanged_directories() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getChanged_directories24))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getChanged_directories24));
             }
         }
         
@@ -404,7 +404,7 @@ namespace valsafen.spooler {
         public virtual string getWeb_service_access_token() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getWeb_service_access_token25))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getWeb_service_access_token25));
             }
         }
         
@@ -420,7 +420,7 @@ namespace valsafen.spooler {
         public virtual void add_pid(int par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_add_pid27, ((global::net.sf.jni4net.jni.Value)(global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0))));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_add_pid27, global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0));
             }
         }
         
@@ -428,7 +428,7 @@ namespace valsafen.spooler {
         public virtual void add_pid(int par0, double par1) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 14)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_add_pid28, ((global::net.sf.jni4net.jni.Value)(global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0))), ((global::net.sf.jni4net.jni.Value)(global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par1))));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_add_pid28, global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0), global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par1));
             }
         }
         
@@ -436,7 +436,7 @@ namespace valsafen.spooler {
         public virtual void remove_pid(int par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_remove_pid29, ((global::net.sf.jni4net.jni.Value)(global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0))));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_remove_pid29, global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0));
             }
         }
         
@@ -444,7 +444,7 @@ namespace valsafen.spooler {
         public virtual bool try_hold_lock(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                return @__env.CallBooleanMethod(this, global::valsafen.spooler.TaskBean.j4n_try_hold_lock30, ((global::net.sf.jni4net.jni.Value)(global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0))));
+                return @__env.CallBooleanMethod(this, global::valsafen.spooler.TaskBean.j4n_try_hold_lock30, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0));
             }
         }
         
@@ -452,7 +452,7 @@ namespace valsafen.spooler {
         public virtual void setResult(string par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setResult31, ((global::net.sf.jni4net.jni.Value)(global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0))));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setResult31, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0));
             }
         }
         
@@ -460,7 +460,7 @@ namespace valsafen.spooler {
         public virtual void setRepeat(double par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setRepeat32, ((global::net.sf.jni4net.jni.Value)(global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0))));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setRepeat32, global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0));
             }
         }
         
@@ -476,7 +476,7 @@ namespace valsafen.spooler {
         public virtual string getStdout_text() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getStdout_text34))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getStdout_text34));
             }
         }
         
@@ -484,7 +484,7 @@ namespace valsafen.spooler {
         public virtual string getStdout_path() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getStdout_path35))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getStdout_path35));
             }
         }
         
@@ -492,7 +492,7 @@ namespace valsafen.spooler {
         public virtual string getStderr_text() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getStderr_text36))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getStderr_text36));
             }
         }
         
@@ -500,7 +500,7 @@ namespace valsafen.spooler {
         public virtual string getStderr_path() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getStderr_path37))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getStderr_path37));
             }
         }
         
@@ -508,7 +508,7 @@ namespace valsafen.spooler {
         public virtual void setExit_code(int par0) {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 12)) {
-                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setExit_code38, ((global::net.sf.jni4net.jni.Value)(global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0))));
+                @__env.CallVoidMethod(this, global::valsafen.spooler.TaskBean.j4n_setExit_code38, global::net.sf.jni4net.utils.Convertor.ParPrimC2J(par0));
             }
         }
         
@@ -516,7 +516,7 @@ namespace valsafen.spooler {
         public virtual string getTrigger_files() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getTrigger_files39))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getTrigger_files39));
             }
         }
         
@@ -524,7 +524,7 @@ namespace valsafen.spooler {
         public virtual string getAgent_url() {
             global::net.sf.jni4net.jni.JNIEnv @__env = Env;
             using (new global::net.sf.jni4net.jni.LocalFrame(@__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getAgent_url40))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(@__env, @__env.CallObjectMethodPtr(this, global::valsafen.spooler.TaskBean.j4n_getAgent_url40));
             }
         }
         

@@ -24,7 +24,7 @@ namespace valsafen.spooler
 		internal static global::net.sf.jni4net.jni.MethodId j4n__ctorVariable_set11;
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
 		public Variable_set(global::valsafen.spooler.Invoker par0)
-			: base(((global::net.sf.jni4net.jni.JNIEnv)null))
+			: base(null)
 		{
 			// The base was given a null environment, so the constructor takes the current thread's
 			// environment instead of base.Env.
@@ -93,7 +93,7 @@ namespace valsafen.spooler
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env, 12)) {
 				// The Java string result is copied into a .NET string; a Java null comes back as a
 				// .NET null.
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_set.j4n_value1, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_set.j4n_value1, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
 			}
 		}
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()I")]
@@ -119,7 +119,7 @@ namespace valsafen.spooler
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_set.j4n_names4));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_set.j4n_names4));
 			}
 		}
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)V")]
@@ -145,7 +145,7 @@ namespace valsafen.spooler
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env, 12)) {
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_set.j4n_var7, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_set.j4n_var7, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
 			}
 		}
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Ljava/lang/String;")]
@@ -153,7 +153,7 @@ namespace valsafen.spooler
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_set.j4n_xml8));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_set.j4n_xml8));
 			}
 		}
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;Ljava/lang/String;)V")]
@@ -169,7 +169,7 @@ namespace valsafen.spooler
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env, 12)) {
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_set.j4n_substitute10, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_set.j4n_substitute10, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
 			}
 		}
 		/// <summary>

@@ -70,7 +70,7 @@ namespace valsafen.spooler
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env, 12)) {
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_setBean.j4n_value1, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_setBean.j4n_value1, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
 			}
 		}
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Variable_setBean;)V")]
@@ -100,7 +100,7 @@ namespace valsafen.spooler
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
 				// XML text of the whole set, copied into a .NET string before the frame frees the
 				// Java string.
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_setBean.j4n_getXml4));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_setBean.j4n_getXml4));
 			}
 		}
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;)V")]
@@ -125,7 +125,7 @@ namespace valsafen.spooler
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env, 12)) {
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_setBean.j4n_var7, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_setBean.j4n_var7, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
 			}
 		}
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Ljava/lang/String;Ljava/lang/String;)V")]
@@ -144,7 +144,7 @@ namespace valsafen.spooler
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env, 12)) {
 				// Placeholder substitution is done by Java; the .NET side only passes the text in
 				// and copies the result back.
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_setBean.j4n_substitute9, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_setBean.j4n_substitute9, global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)));
 			}
 		}
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Ljava/lang/String;")]
@@ -152,7 +152,7 @@ namespace valsafen.spooler
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_setBean.j4n_getNames10));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Variable_setBean.j4n_getNames10));
 			}
 		}
 		/// <summary>

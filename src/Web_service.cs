@@ -17,7 +17,7 @@ namespace valsafen.spooler
 		internal static global::net.sf.jni4net.jni.MethodId j4n__ctorWeb_service4;
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
 		public Web_service(global::valsafen.spooler.Invoker par0)
-			: base(((global::net.sf.jni4net.jni.JNIEnv)null))
+			: base(null)
 		{
 			// The base was handed a null environment, so the thread's environment is used for
 			// creating the Java object.
@@ -65,7 +65,7 @@ namespace valsafen.spooler
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Web_service.j4n_name1));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Web_service.j4n_name1));
 			}
 		}
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Variable_set;")]
@@ -83,7 +83,7 @@ namespace valsafen.spooler
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Web_service.j4n_forward_xslt_stylesheet_path3));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Web_service.j4n_forward_xslt_stylesheet_path3));
 			}
 		}
 		/// <summary>

@@ -53,7 +53,7 @@ namespace valsafen.spooler
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Web_serviceBean.j4n_getName1));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Web_serviceBean.j4n_getName1));
 			}
 		}
 		[global::net.sf.jni4net.attributes.JavaMethodAttribute("()Lvalsafen/spooler/Variable_setBean;")]
@@ -71,7 +71,7 @@ namespace valsafen.spooler
 		{
 			global::net.sf.jni4net.jni.JNIEnv __env = base.Env;
 			using (new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-				return (string)global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Web_serviceBean.j4n_getForward_xslt_stylesheet_path3));
+				return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, global::valsafen.spooler.Web_serviceBean.j4n_getForward_xslt_stylesheet_path3));
 			}
 		}
 		internal sealed class ContructionHelper : global::net.sf.jni4net.utils.IConstructionHelper

@@ -37,7 +37,7 @@ namespace valsafen.spooler
         /// </summary>
         [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
         public Web_service_operation(global::valsafen.spooler.Invoker par0) : 
-                base(((global::net.sf.jni4net.jni.JNIEnv)(null)))
+                base(null)
         {
             global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
             // Frame capacity 12 leaves room for the converted argument on top of the usual local
@@ -144,8 +144,8 @@ namespace valsafen.spooler
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
             using (global::net.sf.jni4net.jni.LocalFrame __frame = new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
-                        j4n_peer_hostname4))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
+                        j4n_peer_hostname4));
             }
         }
         
@@ -158,8 +158,8 @@ namespace valsafen.spooler
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
             using (global::net.sf.jni4net.jni.LocalFrame __frame = new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
-                        j4n_peer_ip5))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
+                        j4n_peer_ip5));
             }
         }
         

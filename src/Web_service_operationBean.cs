@@ -116,8 +116,8 @@ namespace valsafen.spooler
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
             using (global::net.sf.jni4net.jni.LocalFrame __frame = new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
-                        j4n_getPeer_hostname4))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
+                        j4n_getPeer_hostname4));
             }
         }
         
@@ -126,8 +126,8 @@ namespace valsafen.spooler
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
             using (global::net.sf.jni4net.jni.LocalFrame __frame = new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
-                        j4n_getPeer_ip5))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
+                        j4n_getPeer_ip5));
             }
         }
         

@@ -39,7 +39,7 @@ namespace valsafen.spooler
         /// </summary>
         [global::net.sf.jni4net.attributes.JavaMethodAttribute("(Lvalsafen/spooler/Invoker;)V")]
         public Web_service_request(global::valsafen.spooler.Invoker par0) : 
-                base(((global::net.sf.jni4net.jni.JNIEnv)(null)))
+                base(null)
         {
             global::net.sf.jni4net.jni.JNIEnv __env = global::net.sf.jni4net.jni.JNIEnv.ThreadEnv;
             // Capacity 12 leaves room for the converted argument. Disposing the frame frees the
@@ -102,8 +102,8 @@ namespace valsafen.spooler
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
             using (global::net.sf.jni4net.jni.LocalFrame __frame = new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
-                        j4n_url1))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
+                        j4n_url1));
             }
         }
         
@@ -112,8 +112,8 @@ namespace valsafen.spooler
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
             using (global::net.sf.jni4net.jni.LocalFrame __frame = new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
-                        j4n_content_type2))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
+                        j4n_content_type2));
             }
         }
         
@@ -128,9 +128,9 @@ namespace valsafen.spooler
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
             // Capacity 12 instead of 10 because the argument string needs its own local reference.
             using (global::net.sf.jni4net.jni.LocalFrame __frame = new global::net.sf.jni4net.jni.LocalFrame(__env, 12)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
                         j4n_header3, new global::net.sf.jni4net.jni.Value[] {
-                            global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)}))));
+                            global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)}));
             }
         }
         
@@ -143,8 +143,8 @@ namespace valsafen.spooler
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
             using (global::net.sf.jni4net.jni.LocalFrame __frame = new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
-                        j4n_charset_name4))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
+                        j4n_charset_name4));
             }
         }
         
@@ -157,8 +157,8 @@ namespace valsafen.spooler
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
             using (global::net.sf.jni4net.jni.LocalFrame __frame = new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
-                        j4n_string_content5))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
+                        j4n_string_content5));
             }
         }
         

@@ -82,8 +82,8 @@ namespace valsafen.spooler
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
             using (global::net.sf.jni4net.jni.LocalFrame __frame = new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
-                        j4n_getString_content1))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
+                        j4n_getString_content1));
             }
         }
         
@@ -109,9 +109,9 @@ namespace valsafen.spooler
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
             using (global::net.sf.jni4net.jni.LocalFrame __frame = new global::net.sf.jni4net.jni.LocalFrame(__env, 12)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
                         j4n_header3, new global::net.sf.jni4net.jni.Value[] {
-                            global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)}))));
+                            global::valsafen.spooler.JniValueConverter.ParStrongCp2J(par0)}));
             }
         }
         
@@ -120,8 +120,8 @@ namespace valsafen.spooler
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
             using (global::net.sf.jni4net.jni.LocalFrame __frame = new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
-                        j4n_getContent_type4))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
+                        j4n_getContent_type4));
             }
         }
         
@@ -130,8 +130,8 @@ namespace valsafen.spooler
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
             using (global::net.sf.jni4net.jni.LocalFrame __frame = new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
-                        j4n_getUrl5))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
+                        j4n_getUrl5));
             }
         }
         
@@ -143,8 +143,8 @@ namespace valsafen.spooler
         {
             global::net.sf.jni4net.jni.JNIEnv __env = this.@Env;
             using (global::net.sf.jni4net.jni.LocalFrame __frame = new global::net.sf.jni4net.jni.LocalFrame(__env, 10)) {
-                return ((string)(global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
-                        j4n_getCharset_name6))));
+                return global::net.sf.jni4net.utils.Convertor.StrongJ2CpString(__env, __env.CallObjectMethodPtr(this, 
+                        j4n_getCharset_name6));
             }
         }
         
